@@ -1,0 +1,44 @@
+#pragma warning disable 1591
+
+namespace com.weldanix.corgi.protocol
+{
+
+    #region Messages
+    /// <summary>
+    /// Reply to entering or leaving; it carries only callback and result.
+    /// </summary>
+    [global::ProtoBuf.ProtoContract(Name=@"FC_WorldBoss_EnterOrLeaveMainViewRes")]
+    public class FC_WorldBoss_EnterOrLeaveMainViewRes : global::ProtoBuf.IExtensible
+    {
+        public FC_WorldBoss_EnterOrLeaveMainViewRes() {}
+        
+        private int _callback;
+        /// <summary>
+        /// Both fields are optional; absent and zero look the same.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+        private int _result;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+
+    #endregion
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,44 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.weldanix.corgi.protocol
+{
+    /// <summary>
+    /// Reply to adding a battle attribute in a single-player dungeon. In every PVE reply, result is
+    /// tag 1 and callback is tag 2, swapped relative to the other replies; keep the tags as
+    /// declared.
+    /// </summary>
+    [ProtoBuf.ProtoContract(Name = @"GC_PVEGamingBattleAddAttributeRes")]
+    public class GC_PVEGamingBattleAddAttributeRes : IExtensible
+    {
+      private int _result;
+      private int _callback;
+      private PVE_GamingData _pve_GamingData;
+      private IExtension extensionObject;
+      [global::System.ComponentModel.DefaultValue(default(int))]
+      [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = ProtoBuf.DataFormat.WellKnown)]
+      public int result
+      {
+        set { this._result = value; }
+      }
+      [global::System.ComponentModel.DefaultValue(default(int))]
+      [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
+      public int callback
+      {
+        set { this._callback = value; }
+      }
+      /// <summary>
+      /// Null if the server omits the dungeon state.
+      /// </summary>
+      [global::System.ComponentModel.DefaultValue(null)]
+      [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pve_GamingData", DataFormat = ProtoBuf.DataFormat.Default)]
+      public PVE_GamingData pve_GamingData
+      {
+        set { this._pve_GamingData = value; }
+      }
+      IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      {
+        return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+      }
+    }
+}

@@ -1,0 +1,54 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.weldanix.corgi.protocol
+{
+    /// <summary>
+    /// Reply to finishing a dungeon run, with the final dungeon state at tag 3 and the resulting
+    /// rewards at tag 4.
+    /// </summary>
+    [ProtoBuf.ProtoContract(Name = @"GC_PVEGamingFinishRes")]
+    public class GC_PVEGamingFinishRes : IExtensible
+    {
+       private int _result;
+      private int _callback;
+      private PVE_GamingData _pve_GamingData;
+      private CostAndRewardAndSync _costAndRewardAndSync;
+      private IExtension extensionObject;
+      /// <summary>
+      /// Tag 1 here. Renumbering to match the non-PVE replies would swap result and callback when
+      /// read.
+      /// </summary>
+      [global::System.ComponentModel.DefaultValue(default(int))]
+      [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = ProtoBuf.DataFormat.WellKnown)]
+      public int result
+      {
+        set { this._result = value; }
+      }
+      [global::System.ComponentModel.DefaultValue(default(int))]
+      [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
+      public int callback
+      {
+        set { this._callback = value; }
+      }
+      [global::System.ComponentModel.DefaultValue(null)]
+      [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pve_GamingData", DataFormat = ProtoBuf.DataFormat.Default)]
+      public PVE_GamingData pve_GamingData
+      {
+        set { this._pve_GamingData = value; }
+      }
+      /// <summary>
+      /// Omitted when null, so a caller must null-check before applying rewards.
+      /// </summary>
+      [global::System.ComponentModel.DefaultValue(null)]
+      [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = ProtoBuf.DataFormat.Default)]
+      public CostAndRewardAndSync costAndRewardAndSync
+      {
+        set { this._costAndRewardAndSync = value; }
+      }
+      IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      {
+        return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+      }
+    }
+}

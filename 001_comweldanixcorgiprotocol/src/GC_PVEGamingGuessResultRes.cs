@@ -1,0 +1,46 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.weldanix.corgi.protocol
+{
+    /// <summary>
+    /// Reply to a dungeon guess result. It has the same tag layout as the guess choice reply.
+    /// </summary>
+    [ProtoBuf.ProtoContract(Name = @"GC_PVEGamingGuessResultRes")]
+    public class GC_PVEGamingGuessResultRes : IExtensible
+    {
+       private int _result;
+      private int _callback;
+      private PVE_GamingData _pve_GamingData;
+      private IExtension extensionObject;
+      /// <summary>
+      /// A zero result is not put on the wire.
+      /// </summary>
+      [global::System.ComponentModel.DefaultValue(default(int))]
+      [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = ProtoBuf.DataFormat.WellKnown)]
+      public int result
+      {
+        set { this._result = value; }
+      }
+      [global::System.ComponentModel.DefaultValue(default(int))]
+      [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
+      public int callback
+      {
+        set { this._callback = value; }
+      }
+      /// <summary>
+      /// The reader gets null when the dungeon state is not sent.
+      /// </summary>
+      [global::System.ComponentModel.DefaultValue(null)]
+      [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pve_GamingData", DataFormat = ProtoBuf.DataFormat.Default)]
+      public PVE_GamingData pve_GamingData
+      {
+        set { this._pve_GamingData = value; }
+      }
+      IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+      {
+        return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+      }
+
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace com.weldanix.corgi.protocol
+{
+    [ProtoContract(Name = @"GC_StoneAttachRes")]
+    public partial class GC_StoneAttachRes : IExtensible
+    {
+        private int _callback = default(int);
+        private int _result = default(int);
+        /// <summary>
+        /// costAndRewardAndSync stays null when field 3 is absent, so callers check it before
+        /// reading.
+        /// </summary>
+        private CostAndRewardAndSync _costAndRewardAndSync = null;
+        private string _guid = default(string);
+        private readonly List<Attribute> _stonesAddAttributes = new List<Attribute>();
+        private float _stonesScore = default(float);
+        private IExtension extensionObject;
+
+        public GC_StoneAttachRes() { }
+
+        [DefaultValue(default(int))]
+        [ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = DataFormat.TwosComplement)]
+        public int callback
+        {
+            get { return _callback; }
+            set
+            {
+                _callback = value;
+            }
+        }
+
+        [DefaultValue(default(int))]
+        [ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
+        public int result
+        {
+            get { return _result; }
+            set
+            {
+                _result = value;
+            }
+        }
+
+        [DefaultValue(null)]
+        [ProtoMember(3, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = DataFormat.Default)]
+        public CostAndRewardAndSync costAndRewardAndSync
+        {
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
+        }
+
+        /// <summary>
+        /// An empty guid equals DefaultValue("") and is not written. An absent field 4 leaves it
+        /// null.
+        /// </summary>
+        [ProtoMember(4, IsRequired = false, Name=@"guid", DataFormat = DataFormat.Default), DefaultValue("")]
+        public string guid
+        {
+            get { return _guid; }
+            set
+            {
+                _guid = value;
+            }
+        }
+
+        /// <summary>
+        /// stonesAddAttributes is get-only and appended to during decoding. It is empty, never
+        /// null, when field 5 is absent.
+        /// </summary>
+        [ProtoMember(5, Name=@"stonesAddAttributes", DataFormat = DataFormat.Default)]
+        public List<Attribute> stonesAddAttributes
+        {
+            get { return _stonesAddAttributes; }
+        }
+
+        /// <summary>
+        /// FixedSize sends stonesScore as a four-byte float rather than a varint. A 0 score is
+        /// omitted and reads back as 0.
+        /// </summary>
+        [ProtoMember(6, IsRequired = false, Name = @"stonesScore", DataFormat = DataFormat.FixedSize), DefaultValue(default(float))]
+        public float stonesScore
+        {
+            get { return _stonesScore; }
+            set
+            {
+                _stonesScore = value;
+            }
+        }
+    }
+}

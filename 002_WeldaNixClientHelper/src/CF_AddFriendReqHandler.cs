@@ -1,0 +1,20 @@
+namespace WeldaNix.ClientHelper {
+	using System.Net.Sockets;
+	using WeldaNix.Network;
+	using WeldaNix.Controller;
+	using Protocols;
+	using ProtoBuf;
+
+	/// <summary>
+	/// Holds the friend callback interface and the shared transmitter used for add-friend traffic.
+	/// </summary>
+	public class CF_AddFriendReqHandler {
+        IClientHelper_Friend logic;
+        Transmitter transmitter;
+
+        public CF_AddFriendReqHandler (IClientHelper_Friend logic, Transmitter transmitter) {
+            this.logic = logic;
+            this.transmitter = transmitter;
+        }
+	}
+}

@@ -1,0 +1,20 @@
+namespace WeldaNix.ClientHelper {
+	using System.Net.Sockets;
+	using WeldaNix.Network;
+	using WeldaNix.Controller;
+	using Protocols;
+	using ProtoBuf;
+
+	/// <summary>
+	/// Holds the mail callback interface and the transmitter used for delete-mail traffic.
+	/// </summary>
+	public class CF_DeleteEmailReqHandler {
+        IClientHelper_Email logic;
+        Transmitter transmitter;
+
+        public CF_DeleteEmailReqHandler (IClientHelper_Email logic, Transmitter transmitter) {
+            this.logic = logic;
+            this.transmitter = transmitter;
+        }
+	}
+}

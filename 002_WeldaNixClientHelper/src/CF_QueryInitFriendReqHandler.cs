@@ -1,0 +1,21 @@
+namespace WeldaNix.ClientHelper {
+	using System.Net.Sockets;
+	using WeldaNix.Network;
+	using WeldaNix.Controller;
+	using Protocols;
+	using ProtoBuf;
+
+	/// <summary>
+	/// Holds the friend callback interface and the transmitter used for the initial friend list
+	/// query.
+	/// </summary>
+	public class CF_QueryInitFriendReqHandler {
+        IClientHelper_Friend logic;
+        Transmitter transmitter;
+
+        public CF_QueryInitFriendReqHandler (IClientHelper_Friend logic, Transmitter transmitter) {
+            this.logic = logic;
+            this.transmitter = transmitter;
+        }
+	}
+}

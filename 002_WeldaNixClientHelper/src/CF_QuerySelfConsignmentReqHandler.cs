@@ -1,0 +1,21 @@
+namespace WeldaNix.ClientHelper {
+	using System.Net.Sockets;
+	using WeldaNix.Network;
+	using WeldaNix.Controller;
+	using Protocols;
+	using ProtoBuf;
+
+	/// <summary>
+	/// Holds the exchange callback interface and the transmitter used to query the player's own
+	/// consignments.
+	/// </summary>
+	public class CF_QuerySelfConsignmentReqHandler {
+        IClientHelper_Exchange logic;
+        Transmitter transmitter;
+
+        public CF_QuerySelfConsignmentReqHandler (IClientHelper_Exchange logic, Transmitter transmitter) {
+            this.logic = logic;
+            this.transmitter = transmitter;
+        }
+	}
+}

@@ -1,0 +1,20 @@
+namespace WeldaNix.ClientHelper {
+	using System.Net.Sockets;
+	using WeldaNix.Network;
+	using WeldaNix.Controller;
+	using Protocols;
+	using ProtoBuf;
+
+	/// <summary>
+	/// Holds the rob callback interface and the transmitter used for rob notifications.
+	/// </summary>
+	public class CF_RobNotifyHandler {
+        IClientHelper_Rob logic;
+        Transmitter transmitter;
+
+        public CF_RobNotifyHandler (IClientHelper_Rob logic, Transmitter transmitter) {
+            this.logic = logic;
+            this.transmitter = transmitter;
+        }
+	}
+}

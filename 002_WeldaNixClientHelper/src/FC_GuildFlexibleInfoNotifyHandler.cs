@@ -1,0 +1,14 @@
+using WeldaNix.ClientClass;
+
+namespace WeldaNix.ClientHelper
+{
+   /// <summary>
+   /// Holds only the guild logic, like the other guild notify handlers.
+   /// </summary>
+   public class FC_GuildFlexibleInfoNotifyHandler 
+   {
+      IClientHelper_Guild logic;
+      public FC_GuildFlexibleInfoNotifyHandler(IClientHelper_Guild logic)
+      { }
+   }
+}

@@ -1,0 +1,15 @@
+using WeldaNix.Network;
+using WeldaNix.ClientClass;
+using WeldaNix.ErrorCode;
+
+namespace WeldaNix.ClientHelper
+{
+   public interface IClientHelper_FacebookReward
+   {
+      /// <summary>
+      /// The reward kind is passed as an int rewardtype.
+      /// </summary>
+      bool FacebookReward(int callback, int rewardtype);//请求快速奖励
+      OnFacebookReward OnFacebookReward { get; set; }
+   }
+}
