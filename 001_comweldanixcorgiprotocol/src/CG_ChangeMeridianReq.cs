@@ -16,6 +16,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -25,6 +26,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int meridianId
         {
+            get => _meridianId;
             set => _meridianId = value;
         }
 
@@ -37,9 +39,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string avatarGuid
         {
+            get => _avatarGuid;
             set => _avatarGuid = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

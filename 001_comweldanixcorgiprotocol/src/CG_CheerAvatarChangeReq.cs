@@ -16,6 +16,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -25,6 +26,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int cheerPosition
         {
+            get => _cheerPosition;
             set => _cheerPosition = value;
         }
 
@@ -38,6 +40,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string oldAvatarGuid
         {
+            get => _oldAvatarGuid;
             set => _oldAvatarGuid = value;
         }
 
@@ -46,9 +49,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string newAvatarGuid
         {
+            get => _newAvatarGuid;
             set => _newAvatarGuid = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,9 +15,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

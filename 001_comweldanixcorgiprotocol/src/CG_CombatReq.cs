@@ -15,6 +15,7 @@ namespace com.weldanix.corgi.protocol {
         [ProtoMember(1, IsRequired=true, Name="callback", DataFormat=DataFormat.TwosComplement)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -24,6 +25,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int zoneId
         {
+            get => _zoneId;
             set => _zoneId = value;
         }
 
@@ -33,6 +35,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int dungeonId
         {
+            get => _dungeonId;
             set => _dungeonId = value;
         }
 
@@ -46,9 +49,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int dungeonType
         {
+            get => _dungeonType;
             set => _dungeonType = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

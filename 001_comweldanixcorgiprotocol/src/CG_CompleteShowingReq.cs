@@ -11,6 +11,7 @@ namespace com.weldanix.corgi.protocol {
         [ProtoMember(1, IsRequired=true, Name="callback", DataFormat=DataFormat.TwosComplement)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -23,9 +24,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int completeCombatTimes
         {
+            get => _completeCombatTimes;
             set => _completeCombatTimes = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

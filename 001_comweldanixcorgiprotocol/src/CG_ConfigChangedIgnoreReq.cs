@@ -14,9 +14,12 @@ namespace com.weldanix.corgi.protocol {
         [ProtoMember(1, IsRequired=true, Name="callback", DataFormat=DataFormat.TwosComplement)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,6 +15,7 @@ namespace com.weldanix.corgi.protocol {
         [ProtoMember(1, IsRequired=true, Name="callback", DataFormat=DataFormat.TwosComplement)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -24,6 +25,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int itemID
         {
+            get => _itemID;
             set => _itemID = value;
         }
 
@@ -36,6 +38,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int amount
         {
+            get => _amount;
             set => _amount = value;
         }
 
@@ -45,6 +48,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int index
         {
+            get => _index;
             set => _index = value;
         }
 
@@ -57,9 +61,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string phoneNum
         {
+            get => _phoneNum;
             set => _phoneNum = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

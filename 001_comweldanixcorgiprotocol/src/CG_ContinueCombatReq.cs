@@ -15,6 +15,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -27,6 +28,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int zoneId
         {
+            get => _zoneId;
             set => _zoneId = value;
         }
 
@@ -36,9 +38,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int dungeonId
         {
+            get => _dungeonId;
             set => _dungeonId = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

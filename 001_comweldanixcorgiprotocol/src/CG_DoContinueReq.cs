@@ -12,6 +12,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -24,9 +25,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int type
         {
+            get => _type;
             set => _type = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -12,6 +12,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -24,6 +25,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int zoneId
         {
+            get => _zoneId;
             set => _zoneId = value;
         }
 
@@ -37,9 +39,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int dungeonDifficulty
         {
+            get => _dungeonDifficulty;
             set => _dungeonDifficulty = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

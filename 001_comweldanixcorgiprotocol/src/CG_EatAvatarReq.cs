@@ -14,6 +14,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -23,6 +24,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string avatarGUID
         {
+            get => _avatarGUID;
             set => _avatarGUID = value;
         }
 
@@ -38,5 +40,7 @@ namespace com.weldanix.corgi.protocol {
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -12,6 +12,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -25,6 +26,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string avatarGUID
         {
+            get => _avatarGUID;
             set => _avatarGUID = value;
         }
 
@@ -37,6 +39,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string equipOnGUID
         {
+            get => _equipOnGUID;
             set => _equipOnGUID = value;
         }
 
@@ -46,9 +49,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string equipOffGUID
         {
+            get => _equipOffGUID;
             set => _equipOffGUID = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -14,6 +14,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -26,6 +27,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string equipGUID
         {
+            get => _equipGUID;
             set => _equipGUID = value;
         }
 
@@ -41,5 +43,7 @@ namespace com.weldanix.corgi.protocol {
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

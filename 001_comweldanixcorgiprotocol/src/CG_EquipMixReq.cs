@@ -12,6 +12,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -25,9 +26,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int equipScorllId
         {
+            get => _equipScorllId;
             set => _equipScorllId = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -12,6 +12,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -24,6 +25,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string avatarOffGUID
         {
+            get => _avatarOffGUID;
             set => _avatarOffGUID = value;
         }
 
@@ -35,9 +37,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string equipOffGUID
         {
+            get => _equipOffGUID;
             set => _equipOffGUID = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

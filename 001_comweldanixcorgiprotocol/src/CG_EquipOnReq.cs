@@ -12,6 +12,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -25,6 +26,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string avatarOnGUID
         {
+            get => _avatarOnGUID;
             set => _avatarOnGUID = value;
         }
 
@@ -36,9 +38,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string equipOnGUID
         {
+            get => _equipOnGUID;
             set => _equipOnGUID = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -12,6 +12,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -24,6 +25,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue("")]
         public string equipGUID
         {
+            get => _equipGUID;
             set => _equipGUID = value;
         }
 
@@ -37,9 +39,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(false)]
         public bool strengthenType
         {
+            get => _strengthenType;
             set => _strengthenType = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,6 +15,7 @@ namespace com.weldanix.corgi.protocol {
         [ProtoMember(1, IsRequired=true, Name="callback", DataFormat=DataFormat.TwosComplement)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -24,6 +25,7 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int exchangeId
         {
+            get => _exchangeId;
             set => _exchangeId = value;
         }
 
@@ -48,9 +50,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int groupId
         {
+            get => _groupId;
             set => _groupId = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

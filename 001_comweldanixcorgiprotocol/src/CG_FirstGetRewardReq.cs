@@ -14,6 +14,7 @@ namespace com.weldanix.corgi.protocol {
         [ProtoMember(1, IsRequired=true, Name="callback", DataFormat=DataFormat.TwosComplement)]
         public int callback
         {
+            get => _callback;
             set => _callback = value;
         }
 
@@ -26,9 +27,12 @@ namespace com.weldanix.corgi.protocol {
         [DefaultValue(0)]
         public int firstGetId
         {
+            get => _firstGetId;
             set => _firstGetId = value;
         }
 
         private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

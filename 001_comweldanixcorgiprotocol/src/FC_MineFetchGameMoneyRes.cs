@@ -54,6 +54,8 @@ namespace com.weldanix.corgi.protocol
 			set { _mineInfo = value; }
 		}
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

@@ -58,6 +58,8 @@ namespace com.weldanix.corgi.protocol
 			set { _combatResultAndReward = value; }
 		}
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

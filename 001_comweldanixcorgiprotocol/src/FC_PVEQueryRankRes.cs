@@ -38,6 +38,8 @@ namespace com.weldanix.corgi.protocol
 			set { _pveRank = value; }
 		}
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

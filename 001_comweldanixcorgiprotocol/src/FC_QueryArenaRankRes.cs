@@ -107,6 +107,8 @@ namespace com.weldanix.corgi.protocol
 			set { _costAndRewardAndSync = value; }
 		}
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

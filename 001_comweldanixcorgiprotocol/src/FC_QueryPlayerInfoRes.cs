@@ -35,6 +35,8 @@ namespace com.weldanix.corgi.protocol
 			set { _player = value; }
 		}
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

@@ -98,6 +98,8 @@ namespace com.weldanix.corgi.protocol
 			set { _selfSupermanRank = value; }
 		}
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

@@ -66,6 +66,8 @@ namespace com.weldanix.corgi.protocol
 		}
 
 		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

@@ -21,7 +21,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
 
         private int _result;
@@ -29,7 +30,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            set {}
+            get { return _result; }
+            set { _result = value; }
         }
 
         /// <summary>
@@ -40,7 +42,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue("")]
         public string avatarGUID
         {
-            set {}
+            get { return _avatarGUID; }
+            set { _avatarGUID = value; }
         }
 
         private int _breakThoughLevel;
@@ -48,7 +51,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int breakThoughLevel
         {
-            set {}
+            get { return _breakThoughLevel; }
+            set { _breakThoughLevel = value; }
         }
         /// <summary>
         /// false is the default, so only true is written.
@@ -58,7 +62,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isCardBreakThough
         {
-            set {}
+            get { return _isCardBreakThough; }
+            set { _isCardBreakThough = value; }
         }
 
         /// <summary>
@@ -70,7 +75,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int addAttribute
         {
-            set { }
+            get { return _addAttribute; }
+            set { _addAttribute = value; }
         }
         /// <summary>
         /// A null reference is not written at all.
@@ -80,33 +86,39 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(CostAndRewardAndSync))]
         public CostAndRewardAndSync costAndRewardAndSync
         {
-            set {}
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
         }
         private int _skillLevel;
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"skillLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int skillLevel
         {
-            set { }
+            get { return _skillLevel; }
+            set { _skillLevel = value; }
         }
         private int _totalCostItem;
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"totalCostItem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int totalCostItem
         {
-            set {}
+            get { return _totalCostItem; }
+            set { _totalCostItem = value; }
         }
         private int _totalCostAvatar;
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"totalCostAvatar", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int totalCostAvatar
         {
-            set { }
+            get { return _totalCostAvatar; }
+            set { _totalCostAvatar = value; }
         }
 
         /// <summary>
         /// Extension storage used through IExtensible for tags this contract does not declare.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -19,14 +19,16 @@ namespace com.weldanix.corgi.protocol
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
 
         private int _result;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int result
         {
-            set { }
+            get { return _result; }
+            set { _result = value; }
         }
 
         /// <summary>
@@ -37,17 +39,21 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(Goods))]
         public Goods good
         {
-            set { }
+            get { return _good; }
+            set { _good = value; }
         }
         private CostAndRewardAndSync _costAndRewardAndSync;
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"costAndRewardAndSync", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(CostAndRewardAndSync))]
         public CostAndRewardAndSync costAndRewardAndSync
         {
-            set {}
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
         }
 
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

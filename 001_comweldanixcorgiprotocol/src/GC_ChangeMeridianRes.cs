@@ -17,7 +17,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
 
         private int _result;
@@ -25,7 +26,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            set { }
+            get { return _result; }
+            set { _result = value; }
         }
 
         /// <summary>
@@ -42,7 +44,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(CostAndRewardAndSync))]
         public CostAndRewardAndSync costAndRewardAndSync
         {
-            set { }
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
         }
 
         /// <summary>
@@ -53,9 +56,12 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times
         {
-            set { }
+            get { return _times; }
+            set { _times = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

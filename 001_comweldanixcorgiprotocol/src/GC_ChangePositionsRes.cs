@@ -18,7 +18,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
 
         private int _result;
@@ -26,7 +27,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            set { }
+            get { return _result; }
+            set { _result = value; }
         }
 
         /// <summary>
@@ -38,7 +40,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public AvatarPosInfo firstPosInfo
         {
-            set { }
+            get { return _firstPosInfo; }
+            set { _firstPosInfo = value; }
         }
 
         private AvatarPosInfo _secondPosInfo;
@@ -46,7 +49,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public AvatarPosInfo secondPosInfo
         {
-            set { }
+            get { return _secondPosInfo; }
+            set { _secondPosInfo = value; }
         }
 
         /// <summary>
@@ -66,5 +70,7 @@ namespace com.weldanix.corgi.protocol
         public List<Spirit> changedSpirits { get { return _changedSpirits; } }
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

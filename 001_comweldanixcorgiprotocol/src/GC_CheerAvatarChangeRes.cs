@@ -16,7 +16,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
 
         private int _result;
@@ -24,7 +25,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            set { }
+            get { return _result; }
+            set { _result = value; }
         }
 
         /// <summary>
@@ -36,7 +38,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int cheerPosition
         {
-            set { }
+            get { return _cheerPosition; }
+            set { _cheerPosition = value; }
         }
 
         /// <summary>
@@ -48,7 +51,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue("")]
         public string oldAvatarGuid
         {
-            set { }
+            get { return _oldAvatarGuid; }
+            set { _oldAvatarGuid = value; }
         }
 
         private string _newAvatarGuid;
@@ -56,9 +60,12 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue("")]
         public string newAvatarGuid
         {
-            set { }
+            get { return _newAvatarGuid; }
+            set { _newAvatarGuid = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

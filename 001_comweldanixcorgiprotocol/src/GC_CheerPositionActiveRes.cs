@@ -16,7 +16,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
 
         private int _result;
@@ -24,7 +25,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            set { }
+            get { return _result; }
+            set { _result = value; }
         }
 
         /// <summary>
@@ -35,7 +37,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int cheerPosition
         {
-            set { }
+            get { return _cheerPosition; }
+            set { _cheerPosition = value; }
         }
 
         /// <summary>
@@ -46,9 +49,12 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(CostAndRewardAndSync))]
         public CostAndRewardAndSync costAndRewardAndSync
         {
-            set { }
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -16,7 +16,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
 
         private int _result;
@@ -24,7 +25,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            set { }
+            get { return _result; }
+            set { _result = value; }
         }
 
         /// <summary>
@@ -35,7 +37,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isCrit
         {
-            set { }
+            get { return _isCrit; }
+            set { _isCrit = value; }
         }
 
         private CostAndRewardAndSync _costAndRewardAndSync;
@@ -43,7 +46,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(CostAndRewardAndSync))]
         public CostAndRewardAndSync costAndRewardAndSync
         {
-            set { }
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
         }
 
         /// <summary>
@@ -54,9 +58,12 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(StrengthenData))]
         public StrengthenData strengthenData
         {
-            set { }
+            get { return _strengthenData; }
+            set { _strengthenData = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -16,7 +16,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
 
         private int _result;
@@ -24,7 +25,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            set { }
+            get { return _result; }
+            set { _result = value; }
         }
 
         private CostAndRewardAndSync _costAndRewardAndSync;
@@ -32,7 +34,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(CostAndRewardAndSync))]
         public CostAndRewardAndSync costAndRewardAndSync
         {
-            set { }
+            get { return _costAndRewardAndSync; }
+            set { _costAndRewardAndSync = value; }
         }
 
         /// <summary>
@@ -45,9 +48,12 @@ namespace com.weldanix.corgi.protocol
 
         public long lastContinueCombatTime
         {
-            set { }
+            get { return _lastContinueCombatTime; }
+            set { _lastContinueCombatTime = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -15,14 +15,16 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
         private int _result;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            set { }
+            get { return _result; }
+            set { _result = value; }
         }
         /// <summary>
         /// Optional. When null, it is not written and the reply carries only callback and result.
@@ -32,8 +34,11 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(PlayerCycleActivityInfo))]
         public PlayerCycleActivityInfo info
         {
-            set { }
+            get { return _info; }
+            set { _info = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

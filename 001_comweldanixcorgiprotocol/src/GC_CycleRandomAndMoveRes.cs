@@ -15,21 +15,24 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int callback
         {
-            set { }
+            get { return _callback; }
+            set { _callback = value; }
         }
         private int _result;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            set { }
+            get { return _result; }
+            set { _result = value; }
         }
         private PlayerCycleActivityInfo _info;
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(PlayerCycleActivityInfo))]
         public PlayerCycleActivityInfo info
         {
-            set { }
+            get { return _info; }
+            set { _info = value; }
         }
         /// <summary>
         /// A roll of 0 is the default and is not written.
@@ -39,7 +42,8 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int diceResult
         {
-            set { }
+            get { return _diceResult; }
+            set { _diceResult = value; }
         }
         /// <summary>
         /// Tags 5 and 6 hold two separate cost and reward blocks. Each is written only when
@@ -50,15 +54,19 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(CostAndRewardAndSync))]
         public CostAndRewardAndSync cellCostAndRewardAndSync
         {
-            set { }
+            get { return _cellCostAndRewardAndSync; }
+            set { _cellCostAndRewardAndSync = value; }
         }
         private CostAndRewardAndSync _cycleReward;
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"cycleReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(CostAndRewardAndSync))]
         public CostAndRewardAndSync cycleReward
         {
-            set { }
+            get { return _cycleReward; }
+            set { _cycleReward = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

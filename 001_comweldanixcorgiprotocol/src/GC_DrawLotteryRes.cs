@@ -67,5 +67,7 @@ namespace com.weldanix.corgi.protocol {
     /// survive a decode and re-encode.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

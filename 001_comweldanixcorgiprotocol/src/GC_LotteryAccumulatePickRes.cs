@@ -23,24 +23,28 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int callback
       {
+        get { return this._callback; }
         set { this._callback = value; }
       }
       [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int result
       {
+        get { return this._result; }
         set { this._result = value; }
       }
       [global::System.ComponentModel.DefaultValue(null)]
       [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = ProtoBuf.DataFormat.Default)]
       public CostAndRewardAndSync costAndRewardAndSync
       {
+        get { return this._costAndRewardAndSync; }
         set { this._costAndRewardAndSync = value; }
       }
       [global::System.ComponentModel.DefaultValue(default(int))]
       [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"pickId", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int pickId
       {
+        get { return this._pickId; }
         set { this._pickId = value; }
       }
       IExtension IExtensible.GetExtensionObject(bool createIfMissing)

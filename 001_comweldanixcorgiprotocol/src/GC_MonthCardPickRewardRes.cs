@@ -19,12 +19,14 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int callback
       {
+        get { return this._callback; }
         set { this._callback = value; }
       }
       [global::System.ComponentModel.DefaultValue(default(int))]
       [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int result
       {
+        get { return this._result; }
         set { this._result = value; }
       }
       /// <summary>
@@ -35,12 +37,14 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = ProtoBuf.DataFormat.Default)]
       public CostAndRewardAndSync costAndRewardAndSync
       {
+        get { return this._costAndRewardAndSync; }
         set { this._costAndRewardAndSync = value; }
       }
       [global::System.ComponentModel.DefaultValue(null)]
       [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"miniInfo", DataFormat = ProtoBuf.DataFormat.Default)]
       public OneMonthCardMiniInfo miniInfo
       {
+        get { return this._miniInfo; }
         set { this._miniInfo = value; }
       }
       /// <summary>

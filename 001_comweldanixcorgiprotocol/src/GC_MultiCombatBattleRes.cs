@@ -23,12 +23,14 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int callback
       {
+        get { return this._callback; }
         set { this._callback = value; }
       }
       [global::System.ComponentModel.DefaultValue(default(int))]
       [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int result
       {
+        get { return this._result; }
         set { this._result = value; }
       }
       /// <summary>
@@ -38,12 +40,14 @@ namespace com.weldanix.corgi.protocol
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int activeScore
       {
+        get { return this._activeScore; }
         set { this._activeScore = value; }
       }
       [global::System.ComponentModel.DefaultValue(null)]
       [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"combatResultAndReward", DataFormat = ProtoBuf.DataFormat.Default)]
       public CombatResultAndReward combatResultAndReward
       {
+        get { return this._combatResultAndReward; }
         set { this._combatResultAndReward = value; }
       }
       /// <summary>
@@ -53,6 +57,7 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"simpleMultiCombatData", DataFormat = ProtoBuf.DataFormat.Default)]
       public SimpleMultiCombatData simpleMultiCombatData
       {
+        get { return this._simpleMultiCombatData; }
         set { this._simpleMultiCombatData = value; }
       }
       IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -19,12 +19,14 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int callback
       {
+        get { return this._callback; }
         set { this._callback = value; }
       }
       [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int result
       {
+        get { return this._result; }
         set { this._result = value; }
       }
       /// <summary>

@@ -22,23 +22,27 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int callback
       {
+        get { return this._callback; }
         set { this._callback = value; }
       }
       [ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int result
       {
+        get { return this._result; }
         set { this._result = value; }
       }
       [global::System.ComponentModel.DefaultValue(null)]
       [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"combatResultAndReward", DataFormat = ProtoBuf.DataFormat.Default)]
       public CombatResultAndReward combatResultAndReward
       {
+        get { return this._combatResultAndReward; }
         set { this._combatResultAndReward = value; }
       }
       [global::System.ComponentModel.DefaultValue(null)]
       [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = ProtoBuf.DataFormat.Default)]
       public CostAndRewardAndSync costAndRewardAndSync
       {
+        get { return this._costAndRewardAndSync; }
         set { this._costAndRewardAndSync = value; }
       }
       IExtension IExtensible.GetExtensionObject(bool createIfMissing)

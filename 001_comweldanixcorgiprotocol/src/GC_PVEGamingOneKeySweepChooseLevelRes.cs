@@ -20,12 +20,14 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int result
       {
+        get { return this._result; }
         set { this._result = value; }
       }
       [global::System.ComponentModel.DefaultValue(default(int))]
       [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int callback
       {
+        get { return this._callback; }
         set { this._callback = value; }
       }
       /// <summary>
@@ -35,6 +37,7 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"pve_GamingData", DataFormat = ProtoBuf.DataFormat.Default)]
       public PVE_GamingData pve_GamingData
       {
+        get { return this._pve_GamingData; }
         set { this._pve_GamingData = value; }
       }
       IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -18,6 +18,7 @@ namespace com.weldanix.corgi.protocol
       [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = ProtoBuf.DataFormat.WellKnown)]
       public int callback
       {
+        get { return this._callback; }
         set { this._callback = value; }
       }
       /// <summary>
@@ -28,12 +29,14 @@ namespace com.weldanix.corgi.protocol
       [global::System.ComponentModel.DefaultValue(default(int))]
       public int result
       {
+        get { return this._result; }
         set { this._result = value; }
       }
       [global::System.ComponentModel.DefaultValue(null)]
       [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = ProtoBuf.DataFormat.Default)]
       public CostAndRewardAndSync costAndRewardAndSync
       {
+        get { return this._costAndRewardAndSync; }
         set { this._costAndRewardAndSync = value; }
       }
       /// <summary>

@@ -47,5 +47,7 @@ namespace com.weldanix.corgi.protocol
         {
             get { return _newModifiers; }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

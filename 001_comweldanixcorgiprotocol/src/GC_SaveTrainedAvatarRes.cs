@@ -82,5 +82,7 @@ namespace com.weldanix.corgi.protocol
 			      _reduceUnsignedAttribute = value;
 		      }
 	      }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -51,5 +51,7 @@ namespace com.weldanix.corgi.protocol
             }
         }
 
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

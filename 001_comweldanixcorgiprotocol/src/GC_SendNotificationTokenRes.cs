@@ -37,5 +37,7 @@ namespace com.weldanix.corgi.protocol
                 _result = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

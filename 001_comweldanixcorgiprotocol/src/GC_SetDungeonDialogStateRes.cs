@@ -87,5 +87,7 @@ namespace com.weldanix.corgi.protocol
 				_dungeonType = value;
 			}
 		}
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

@@ -33,5 +33,7 @@ namespace com.weldanix.corgi.protocol
             get { return _result; }
             set { _result = value; }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

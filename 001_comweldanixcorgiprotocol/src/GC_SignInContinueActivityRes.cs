@@ -60,5 +60,7 @@ namespace com.weldanix.corgi.protocol
             get { return _costAndRewardAndSync; }
             set { _costAndRewardAndSync = value; }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

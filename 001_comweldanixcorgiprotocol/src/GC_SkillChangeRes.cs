@@ -110,5 +110,7 @@ namespace com.weldanix.corgi.protocol
                 _skillOnGUID3 = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

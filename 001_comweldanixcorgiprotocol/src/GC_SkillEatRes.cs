@@ -73,5 +73,7 @@ namespace com.weldanix.corgi.protocol
                 _levelAttrib = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

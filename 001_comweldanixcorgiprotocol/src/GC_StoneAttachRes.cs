@@ -89,5 +89,7 @@ namespace com.weldanix.corgi.protocol
                 _stonesScore = value;
             }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -48,5 +48,7 @@ namespace com.weldanix.corgi.protocol
         {
             get { return _rewards; }
         }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -24,6 +24,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -31,6 +32,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int count
     {
+      get { return _count; }
       set { _count = value; }
     }
 

@@ -22,6 +22,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
@@ -29,6 +30,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -40,6 +42,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(3, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = DataFormat.Default)]
     public CostAndRewardAndSync costAndRewardAndSync
     {
+      get { return _costAndRewardAndSync; }
       set { _costAndRewardAndSync = value; }
     }
 
@@ -51,6 +54,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int pickId
     {
+      get { return _pickId; }
       set { _pickId = value; }
     }
 

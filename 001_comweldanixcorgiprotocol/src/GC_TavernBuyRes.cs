@@ -24,6 +24,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
@@ -31,6 +32,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -42,6 +44,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int tavernId
     {
+      get { return _tavernId; }
       set { _tavernId = value; }
     }
 
@@ -49,6 +52,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(4, IsRequired = false, Name=@"tavernInfo", DataFormat = DataFormat.Default)]
     public TavernInfo tavernInfo
     {
+      get { return _tavernInfo; }
       set { _tavernInfo = value; }
     }
 
@@ -56,6 +60,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(5, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = DataFormat.Default)]
     public CostAndRewardAndSync costAndRewardAndSync
     {
+      get { return _costAndRewardAndSync; }
       set { _costAndRewardAndSync = value; }
     }
 
@@ -66,6 +71,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(null)]
     public TavernQuick tavernQuick
     {
+      get { return _tavernQuick; }
       set { _tavernQuick = value; }
     }
 

@@ -24,6 +24,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
@@ -31,6 +32,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -38,6 +40,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(3, IsRequired = false, Name=@"tavernId", DataFormat = DataFormat.TwosComplement)]
     public int tavernId
     {
+      get { return _tavernId; }
       set { _tavernId = value; }
     }
 
@@ -49,6 +52,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(4, IsRequired = false, Name=@"tavern", DataFormat = DataFormat.Default)]
     public TavernInfo tavern
     {
+      get { return _tavern; }
       set { _tavern = value; }
     }
 
@@ -56,6 +60,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(5, IsRequired = false, Name=@"tavernList", DataFormat = DataFormat.Default)]
     public TavernInfoList tavernList
     {
+      get { return _tavernList; }
       set { _tavernList = value; }
     }
 
@@ -67,6 +72,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(6, IsRequired = false, Name=@"integrationWelfareInfoList", DataFormat = DataFormat.Default)]
     public IntegrationWelfareInfoList integrationWelfareInfoList
     {
+      get { return _integrationWelfareInfoList; }
       set { _integrationWelfareInfoList = value; }
     }
 

@@ -29,12 +29,14 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
     [ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -42,6 +44,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(3, IsRequired = false, Name=@"towerInfo", DataFormat = DataFormat.Default)]
     public TowerInfo towerInfo
     {
+      get { return _towerInfo; }
       set { _towerInfo = value; }
     }
 
@@ -53,6 +56,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(4, IsRequired = false, Name=@"passReward", DataFormat = DataFormat.Default)]
     public CostAndRewardAndSync passReward
     {
+      get { return _passReward; }
       set { _passReward = value; }
     }
 
@@ -60,6 +64,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(null)]
     public CostAndRewardAndSync firstPassReward
     {
+      get { return _firstPassReward; }
       set { _firstPassReward = value; }
     }
 
@@ -67,6 +72,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(null)]
     public CombatResultAndReward combatResultAndReward
     {
+      get { return _combatResultAndReward; }
       set { _combatResultAndReward = value; }
     }
 

@@ -25,12 +25,14 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
     [ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -38,6 +40,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(3, IsRequired = false, Name=@"towerInfo", DataFormat = DataFormat.Default)]
     public TowerInfo towerInfo
     {
+      get { return _towerInfo; }
       set { _towerInfo = value; }
     }
     /// <summary>
@@ -59,6 +62,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(6, IsRequired = false, Name=@"combatResultAndReward", DataFormat = DataFormat.Default)]
     public CombatResultAndReward combatResultAndReward
     {
+      get { return _combatResultAndReward; }
       set { _combatResultAndReward = value; }
     }
 

@@ -20,6 +20,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
@@ -29,6 +30,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -36,6 +38,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(3, IsRequired = false, Name=@"reward", DataFormat = DataFormat.Default)]
     public CostAndRewardAndSync reward
     {
+      get { return _reward; }
       set { _reward = value; }
     }
 
@@ -43,6 +46,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(null)]
     public TowerMiniInfo miniInfo
     {
+      get { return _miniInfo; }
       set { _miniInfo = value; }
     }
 

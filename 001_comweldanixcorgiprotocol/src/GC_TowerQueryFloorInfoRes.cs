@@ -23,12 +23,14 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
     [ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     /// <summary>
@@ -44,6 +46,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(4, IsRequired = false, Name=@"passReward", DataFormat = DataFormat.Default)]
     public Reward passReward
     {
+      get { return _passReward; }
       set { _passReward = value; }
     }
 
@@ -51,6 +54,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(null)]
     public Reward firstPassReward
     {
+      get { return _firstPassReward; }
       set { _firstPassReward = value; }
     }
 

@@ -24,12 +24,14 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
     [ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -40,6 +42,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int rank
     {
+      get { return _rank; }
       set { _rank = value; }
     }
 
@@ -47,6 +50,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int point
     {
+      get { return _point; }
       set { _point = value; }
     }
 
@@ -54,6 +58,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int arrivalLayer
     {
+      get { return _arrivalLayer; }
       set { _arrivalLayer = value; }
     }
     /// <summary>

@@ -24,12 +24,14 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
     [ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -37,6 +39,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(3, IsRequired = false, Name=@"currentLevel", DataFormat = DataFormat.TwosComplement)]
     public int currentLevel
     {
+      get { return _currentLevel; }
       set { _currentLevel = value; }
     }
 
@@ -44,6 +47,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int currentPoint
     {
+      get { return _currentPoint; }
       set { _currentPoint = value; }
     }
 
@@ -51,6 +55,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int maxPointWeek
     {
+      get { return _maxPointWeek; }
       set { _maxPointWeek = value; }
     }
 
@@ -62,6 +67,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(6, IsRequired = false, Name=@"predictRank", DataFormat = DataFormat.TwosComplement)]
     public int predictRank
     {
+      get { return _predictRank; }
       set { _predictRank = value; }
     }
     /// <summary>

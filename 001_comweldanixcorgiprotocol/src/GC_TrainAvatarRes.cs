@@ -26,6 +26,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
@@ -33,6 +34,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -44,6 +46,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue("")]
     public string avatarGUID
     {
+      get { return _avatarGUID; }
       set { _avatarGUID = value; }
     }
 
@@ -51,6 +54,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(4, IsRequired = false, Name=@"trainId", DataFormat = DataFormat.TwosComplement)]
     public int trainId
     {
+      get { return _trainId; }
       set { _trainId = value; }
     }
     /// <summary>
@@ -67,6 +71,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(6, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = DataFormat.Default)]
     public CostAndRewardAndSync costAndRewardAndSync
     {
+      get { return _costAndRewardAndSync; }
       set { _costAndRewardAndSync = value; }
     }
 

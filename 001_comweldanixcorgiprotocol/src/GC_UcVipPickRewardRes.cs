@@ -21,6 +21,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
@@ -28,6 +29,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -35,6 +37,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(null)]
     public CostAndRewardAndSync crs
     {
+      get { return _crs; }
       set { _crs = value; }
     }
 
@@ -42,6 +45,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(4, IsRequired = false, Name=@"state", DataFormat = DataFormat.Default)]
     public UcVipRewardPickState state
     {
+      get { return _state; }
       set { _state = value; }
     }
 

@@ -21,6 +21,7 @@ namespace com.weldanix.corgi.protocol
     [DefaultValue(default(int))]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
 
@@ -28,6 +29,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -38,6 +40,7 @@ namespace com.weldanix.corgi.protocol
     [ProtoMember(3, IsRequired = false, Name=@"avatarGUID", DataFormat = DataFormat.Default)]
     public string avatarGUID
     {
+      get { return _avatarGUID; }
       set { _avatarGUID = value; }
     }
 

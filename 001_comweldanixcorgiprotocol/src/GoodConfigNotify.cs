@@ -33,6 +33,7 @@ namespace com.weldanix.corgi.protocol
       [ProtoMember(1, IsRequired = false, Name=@"goodId", DataFormat = DataFormat.TwosComplement)]
       public int goodId
       {
+        get { return _goodId; }
         set { _goodId = value; }
       }
 
@@ -40,6 +41,7 @@ namespace com.weldanix.corgi.protocol
       [DefaultValue(default(int))]
       public int assetId
       {
+        get { return _assetId; }
         set { _assetId = value; }
       }
 
@@ -67,6 +69,7 @@ namespace com.weldanix.corgi.protocol
       [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
       public int id
       {
+        get { return _id; }
         set { _id = value; }
       }
 
@@ -74,6 +77,7 @@ namespace com.weldanix.corgi.protocol
       [ProtoMember(2, IsRequired = false, Name=@"count", DataFormat = DataFormat.TwosComplement)]
       public int count
       {
+        get { return _count; }
         set { _count = value; }
       }
 
@@ -85,6 +89,7 @@ namespace com.weldanix.corgi.protocol
       [ProtoMember(3, IsRequired = false, Name=@"bind", DataFormat = DataFormat.Default)]
       public bool bind
       {
+        get { return _bind; }
         set { _bind = value; }
       }
 
@@ -92,6 +97,7 @@ namespace com.weldanix.corgi.protocol
       [DefaultValue(default(int))]
       public int fromStep
       {
+        get { return _fromStep; }
         set { _fromStep = value; }
       }
 
@@ -99,6 +105,7 @@ namespace com.weldanix.corgi.protocol
       [ProtoMember(5, IsRequired = false, Name=@"increase", DataFormat = DataFormat.TwosComplement)]
       public int increase
       {
+        get { return _increase; }
         set { _increase = value; }
       }
 
@@ -114,7 +121,7 @@ namespace com.weldanix.corgi.protocol
     {
       private int _id = default(int);
       private readonly List<GoodConfigNotify.Cost> _costs = new List<GoodConfigNotify.Cost>();
-      private readonly List<GoodConfigNotify.Reward> _rewards = new List<GoodConfigNotify.Reward>();
+      private readonly List<Reward> _rewards = new List<Reward>();
       private int _goodsType = default(int);
       private int _assetIconId = default(int);
       private IExtension extensionObject;
@@ -125,6 +132,7 @@ namespace com.weldanix.corgi.protocol
       [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
       public int id
       {
+        get { return _id; }
         set { _id = value; }
       }
       [ProtoMember(2, Name=@"costs", DataFormat = DataFormat.Default)]
@@ -133,7 +141,7 @@ namespace com.weldanix.corgi.protocol
         get { return _costs; }
       }
       [ProtoMember(3, Name=@"rewards", DataFormat = DataFormat.Default)]
-      public List<GoodConfigNotify.Reward> rewards
+      public List<Reward> rewards
       {
         get { return _rewards; }
       }
@@ -142,6 +150,7 @@ namespace com.weldanix.corgi.protocol
       [DefaultValue(default(int))]
       public int goodsType
       {
+        get { return _goodsType; }
         set { _goodsType = value; }
       }
 
@@ -149,74 +158,8 @@ namespace com.weldanix.corgi.protocol
       [DefaultValue(default(int))]
       public int assetIconId
       {
+        get { return _assetIconId; }
         set { _assetIconId = value; }
-      }
-
-      IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    /// <summary>
-    /// One reward entry. The spelling breakthoughtLevel is part of the contract name and must stay
-    /// as it is.
-    /// </summary>
-    [ProtoContract(Name=@"Reward")]
-    public class Reward : IExtensible
-    {
-      private int _id = default(int);
-      private int _level = default(int);
-      private int _breakthoughtLevel = default(int);
-      private int _count = default(int);
-      private float _possibility = default(float);
-      private bool _bind = default(bool);
-      private IExtension extensionObject;
-
-      public Reward() {}
-
-      [DefaultValue(default(int))]
-      [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
-      public int id
-      {
-        set { _id = value; }
-      }
-
-      [ProtoMember(2, IsRequired = false, Name=@"level", DataFormat = DataFormat.TwosComplement)]
-      [DefaultValue(default(int))]
-      public int level
-      {
-        set { _level = value; }
-      }
-
-      [ProtoMember(3, IsRequired = false, Name=@"breakthoughtLevel", DataFormat = DataFormat.TwosComplement)]
-      [DefaultValue(default(int))]
-      public int breakthoughtLevel
-      {
-        set { _breakthoughtLevel = value; }
-      }
-
-      [ProtoMember(4, IsRequired = false, Name=@"count", DataFormat = DataFormat.TwosComplement)]
-      [DefaultValue(default(int))]
-      public int count
-      {
-        set { _count = value; }
-      }
-
-      /// <summary>
-      /// FixedSize writes the float as four raw bytes. Changing the format would break decoding on
-      /// the other side. A value of 0.0 is not written.
-      /// </summary>
-      [DefaultValue(default(float))]
-      [ProtoMember(5, IsRequired = false, Name=@"possibility", DataFormat = DataFormat.FixedSize)]
-      public float possibility
-      {
-        set { _possibility = value; }
-      }
-
-      [ProtoMember(6, IsRequired = false, Name=@"bind", DataFormat = DataFormat.Default)]
-      [DefaultValue(default(bool))]
-      public bool bind
-      {
-        set { _bind = value; }
       }
 
       IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -236,6 +179,79 @@ namespace com.weldanix.corgi.protocol
     public List<GoodConfigNotify.AssetGood> assetGoods
     {
       get { return _assetGoods; }
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
+  /// <summary>
+  /// One reward entry. The spelling breakthoughtLevel is part of the contract name and must stay
+  /// as it is.
+  /// </summary>
+  [ProtoContract(Name=@"Reward")]
+  public class Reward : IExtensible
+  {
+    private int _id = default(int);
+    private int _level = default(int);
+    private int _breakthoughtLevel = default(int);
+    private int _count = default(int);
+    private float _possibility = default(float);
+    private bool _bind = default(bool);
+    private IExtension extensionObject;
+
+    public Reward() {}
+
+    [DefaultValue(default(int))]
+    [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
+    public int id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
+
+    [ProtoMember(2, IsRequired = false, Name=@"level", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int level
+    {
+      get { return _level; }
+      set { _level = value; }
+    }
+
+    [ProtoMember(3, IsRequired = false, Name=@"breakthoughtLevel", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int breakthoughtLevel
+    {
+      get { return _breakthoughtLevel; }
+      set { _breakthoughtLevel = value; }
+    }
+
+    [ProtoMember(4, IsRequired = false, Name=@"count", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int count
+    {
+      get { return _count; }
+      set { _count = value; }
+    }
+
+    /// <summary>
+    /// FixedSize writes the float as four raw bytes. Changing the format would break decoding on
+    /// the other side. A value of 0.0 is not written.
+    /// </summary>
+    [DefaultValue(default(float))]
+    [ProtoMember(5, IsRequired = false, Name=@"possibility", DataFormat = DataFormat.FixedSize)]
+    public float possibility
+    {
+      get { return _possibility; }
+      set { _possibility = value; }
+    }
+
+    [ProtoMember(6, IsRequired = false, Name=@"bind", DataFormat = DataFormat.Default)]
+    [DefaultValue(default(bool))]
+    public bool bind
+    {
+      get { return _bind; }
+      set { _bind = value; }
     }
 
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -48,6 +48,8 @@ namespace com.weldanix.corgi.protocol
     {
       get { return _guildRecords; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildQueryGuildRecordRes")]
@@ -85,6 +87,8 @@ namespace com.weldanix.corgi.protocol
       get { return _guildRecord; }
       set { _guildRecord = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildQueryMyGuildRes")]
@@ -132,6 +136,8 @@ namespace com.weldanix.corgi.protocol
     {
       get { return _guildNews; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildQueryPlayerListRes")]
@@ -163,6 +169,8 @@ namespace com.weldanix.corgi.protocol
     {
       get { return _playerRecords; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildQueryRankListRes")]
@@ -206,6 +214,8 @@ namespace com.weldanix.corgi.protocol
       get { return _recordCount; }
       set { _recordCount = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildQueryRoleCountRes")]
@@ -253,6 +263,8 @@ namespace com.weldanix.corgi.protocol
     {
       get { return _counts; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildQueryTaskListRes")]
@@ -280,6 +292,8 @@ namespace com.weldanix.corgi.protocol
     {
       get { return _guildTasks; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildQueryTotalMoneyRes")]
@@ -316,6 +330,8 @@ namespace com.weldanix.corgi.protocol
       get { return _totalGuildMoney; }
       set { _totalGuildMoney = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildQuitRes")]
@@ -348,6 +364,8 @@ namespace com.weldanix.corgi.protocol
       get { return _guildId; }
       set { _guildId = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildRaiseAttackRes")]
@@ -416,6 +434,8 @@ namespace com.weldanix.corgi.protocol
       get { return _guildRecord; }
       set { _guildRecord = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildRaiseKickMasterRes")]
@@ -448,6 +468,8 @@ namespace com.weldanix.corgi.protocol
       get { return _guildKickMasterInfo; }
       set { _guildKickMasterInfo = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildRefreshTaskRes")]
@@ -490,6 +512,8 @@ namespace com.weldanix.corgi.protocol
       get { return _refreshTaskCount; }
       set { _refreshTaskCount = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildReviewApplyRes")]
@@ -514,6 +538,8 @@ namespace com.weldanix.corgi.protocol
       get { return _result; }
       set { _result = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildReviewInviteRes")]
@@ -576,6 +602,8 @@ namespace com.weldanix.corgi.protocol
       get { return _punishEndTime; }
       set { _punishEndTime = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildSetAnnouncementRes")]
@@ -622,6 +650,8 @@ namespace com.weldanix.corgi.protocol
       get { return _outsideAnnouncement; }
       set { _outsideAnnouncement = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildSetDefenderRes")]
@@ -670,6 +700,8 @@ namespace com.weldanix.corgi.protocol
       get { return _passiveDefendPosInfo; }
       set { _passiveDefendPosInfo = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildSetIconRes")]
@@ -702,6 +734,8 @@ namespace com.weldanix.corgi.protocol
       get { return _costAndRewardAndSync; }
       set { _costAndRewardAndSync = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildSetInvinceTimeRes")]
@@ -737,6 +771,8 @@ namespace com.weldanix.corgi.protocol
       get { return _endTime; }
       set { _endTime = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildSetLastViewInsideAnnouncementTimeRes")]
@@ -769,6 +805,8 @@ namespace com.weldanix.corgi.protocol
       get { return _lastViewInsideAnnouncementTime; }
       set { _lastViewInsideAnnouncementTime = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildSetPlayerRoleRes")]
@@ -813,6 +851,8 @@ namespace com.weldanix.corgi.protocol
       get { return _guildLeaderInfo; }
       set { _guildLeaderInfo = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildTaskRefreshNotify")]
@@ -862,6 +902,8 @@ namespace com.weldanix.corgi.protocol
       get { return _id; }
       set { _id = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_GuildWarResultNotify")]
@@ -923,6 +965,8 @@ namespace com.weldanix.corgi.protocol
       get { return _passiveGuildName; }
       set { _passiveGuildName = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_InviteFriendRes")]
@@ -947,6 +991,8 @@ namespace com.weldanix.corgi.protocol
       get { return _result; }
       set { _result = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_MineChangeAssistFriendRes")]
@@ -972,6 +1018,8 @@ namespace com.weldanix.corgi.protocol
       get { return _result; }
       set { _result = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   #endregion

@@ -20,8 +20,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_QuerySelfConsignmentReq")]
     public partial class CF_QuerySelfConsignmentReq : global::ProtoBuf.IExtensible
@@ -35,8 +37,10 @@ namespace com.weldanix.corgi.protocol
         /// 0. Switching it to optional would drop a 0 callback from the stream.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_QuerySingleEmailListInfoReq")]
     public partial class CF_QuerySingleEmailListInfoReq : global::ProtoBuf.IExtensible
@@ -52,15 +56,17 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// emailType is tag 2, key byte 0x10. A type of 0 is not written.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"emailType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int emailType { set { } }
+        public int emailType { get { return _emailType; } set { _emailType = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_QueryStatisticRewardReq")]
     public partial class CF_QueryStatisticRewardReq : global::ProtoBuf.IExtensible
@@ -75,7 +81,7 @@ namespace com.weldanix.corgi.protocol
         /// always appears.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// The server receives no type field when it is 0, so 0 must mean whatever the receiver
@@ -83,8 +89,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int type { set { } }
+        public int type { get { return _type; } set { _type = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_QueryTreasureBowlInfoReq")]
     public partial class CF_QueryTreasureBowlInfoReq : global::ProtoBuf.IExtensible
@@ -95,8 +103,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_RandomFriendReq")]
     public partial class CF_RandomFriendReq : global::ProtoBuf.IExtensible
@@ -107,8 +117,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_RankReq")]
     public partial class CF_RankReq : global::ProtoBuf.IExtensible
@@ -119,8 +131,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_RemoveFriendReq")]
     public partial class CF_RemoveFriendReq : global::ProtoBuf.IExtensible
@@ -132,15 +146,17 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// removePlayerId is tag 2. An id of 0 is not written, and a negative id costs ten bytes.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"removePlayerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int removePlayerId { set { } }
+        public int removePlayerId { get { return _removePlayerId; } set { _removePlayerId = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_RobType_MixReq")]
     public partial class CF_RobType_MixReq : global::ProtoBuf.IExtensible
@@ -156,11 +172,11 @@ namespace com.weldanix.corgi.protocol
         /// requests leave it optional. A shared sender must not assume one rule for all messages.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"someId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int someId { set { } }
+        public int someId { get { return _someId; } set { _someId = value; } }
 
         /// <summary>
         /// robType sits at a different tag in each rob message: 3 here and in SelectReq, 4 in
@@ -169,8 +185,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"robType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int robType { set { } }
+        public int robType { get { return _robType; } set { _robType = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_RobType_QueryInitInfoReq")]
     public partial class CF_RobType_QueryInitInfoReq : global::ProtoBuf.IExtensible
@@ -181,12 +199,14 @@ namespace com.weldanix.corgi.protocol
         private global::ProtoBuf.IExtension extensionObject;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"robType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int robType { set { } }
+        public int robType { get { return _robType; } set { _robType = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_RobType_RobReq")]
     public partial class CF_RobType_RobReq : global::ProtoBuf.IExtensible
@@ -199,7 +219,7 @@ namespace com.weldanix.corgi.protocol
         private global::ProtoBuf.IExtension extensionObject;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// A playerId of 0 matches the default and is not sent, so a real id of 0 cannot be told
@@ -207,7 +227,7 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int playerId { set { } }
+        public int playerId { get { return _playerId; } set { _playerId = value; } }
 
         /// <summary>
         /// fragmentId follows the same rule: 0 is omitted. A value of 300 is sent as key 0x18 then
@@ -215,7 +235,7 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"fragmentId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int fragmentId { set { } }
+        public int fragmentId { get { return _fragmentId; } set { _fragmentId = value; } }
 
         /// <summary>
         /// Tag 4 gives key byte 0x20. It must stay 4 for this message even though robType uses a
@@ -223,8 +243,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"robType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int robType { set { } }
+        public int robType { get { return _robType; } set { _robType = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_RobType_SelectReq")]
     public partial class CF_RobType_SelectReq : global::ProtoBuf.IExtensible
@@ -236,19 +258,21 @@ namespace com.weldanix.corgi.protocol
         private global::ProtoBuf.IExtension extensionObject;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// someId is tag 2 and robType tag 3, the same layout as CF_RobType_MixReq.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"someId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int someId { set { } }
+        public int someId { get { return _someId; } set { _someId = value; } }
 
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"robType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int robType { set { } }
+        public int robType { get { return _robType; } set { _robType = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_SixDoorsFetchRewardReq")]
     public partial class CF_SixDoorsFetchRewardReq : global::ProtoBuf.IExtensible
@@ -260,15 +284,17 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// doorId of 0 is left out, so a door numbered 0 arrives as if no door were given.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"doorId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int doorId { set { } }
+        public int doorId { get { return _doorId; } set { _doorId = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_SixDoorsLeaveReq")]
     public partial class CF_SixDoorsLeaveReq : global::ProtoBuf.IExtensible
@@ -279,8 +305,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_SixDoorsQueryRankReq")]
     public partial class CF_SixDoorsQueryRankReq : global::ProtoBuf.IExtensible
@@ -291,8 +319,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_SixDoorsQueryReq")]
     public partial class CF_SixDoorsQueryReq : global::ProtoBuf.IExtensible
@@ -303,8 +333,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_SkillOneKeyMixReq")]
     public partial class CF_SkillOneKeyMixReq : global::ProtoBuf.IExtensible
@@ -315,15 +347,17 @@ namespace com.weldanix.corgi.protocol
         private global::ProtoBuf.IExtension extensionObject;
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// someId is tag 2 after a required callback. 0 is omitted.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"someId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int someId { set { } }
+        public int someId { get { return _someId; } set { _someId = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_WorldBoss_BattleReq")]
     public partial class CF_WorldBoss_BattleReq : global::ProtoBuf.IExtensible
@@ -334,8 +368,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_WorldBoss_EnterOrLeaveMainViewReq")]
     public partial class CF_WorldBoss_EnterOrLeaveMainViewReq : global::ProtoBuf.IExtensible
@@ -347,7 +383,7 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// DataFormat.Default for a bool is a varint 0 or 1. Since false equals the declared
@@ -356,8 +392,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"isEnter", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
-        public bool isEnter { set { } }
+        public bool isEnter { get { return _isEnter; } set { _isEnter = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_WorldBoss_EnterViewReq")]
     public partial class CF_WorldBoss_EnterViewReq : global::ProtoBuf.IExtensible
@@ -368,8 +406,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_WorldBoss_ExcitationReq")]
     public partial class CF_WorldBoss_ExcitationReq : global::ProtoBuf.IExtensible
@@ -381,15 +421,17 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// type is tag 2, key 0x10. It is omitted at 0.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int type { set { } }
+        public int type { get { return _type; } set { _type = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_WorldBoss_LeaveViewReq")]
     public partial class CF_WorldBoss_LeaveViewReq : global::ProtoBuf.IExtensible
@@ -400,8 +442,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_WorldBoss_QueryReq")]
     public partial class CF_WorldBoss_QueryReq : global::ProtoBuf.IExtensible
@@ -412,8 +456,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_WorldBoss_RespawnReq")]
     public partial class CF_WorldBoss_RespawnReq : global::ProtoBuf.IExtensible
@@ -424,8 +470,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_WorldBoss_StopAutoBattleReq")]
     public partial class CF_WorldBoss_StopAutoBattleReq : global::ProtoBuf.IExtensible
@@ -437,7 +485,7 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// Same encoding as other optional bools: false is omitted and true is the two bytes 0x10
@@ -445,8 +493,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"wantAuto", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
-        public bool wantAuto { set { } }
+        public bool wantAuto { get { return _wantAuto; } set { _wantAuto = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CF_WorldBoss_ViewBattleRankReq")]
     public partial class CF_WorldBoss_ViewBattleRankReq : global::ProtoBuf.IExtensible
@@ -457,8 +507,10 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CG_ApplePurchaseReq")]
     public partial class CG_ApplePurchaseReq : global::ProtoBuf.IExtensible
@@ -476,7 +528,7 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// commodityID of 0 is not sent. Negative ids would cost ten bytes each under
@@ -484,7 +536,7 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"commodityID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int commodityID { set { } }
+        public int commodityID { get { return _commodityID; } set { _commodityID = value; } }
 
         /// <summary>
         /// commodityCount is omitted at 0, so a zero count and an absent count look identical to
@@ -492,7 +544,7 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"commodityCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int commodityCount { set { } }
+        public int commodityCount { get { return _commodityCount; } set { _commodityCount = value; } }
 
         /// <summary>
         /// Bytes are length-delimited: key (4&lt;&lt;3)|2 = 0x22, then the length as a varint, then
@@ -501,8 +553,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"receipt", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(byte[]))]
-        public byte[] receipt { set { } }
+        public byte[] receipt { get { return _receipt; } set { _receipt = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::ProtoBuf.ProtoContract(Name=@"CG_AvatarChangeNameReq")]
@@ -516,14 +570,14 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// avatarResourceId is tag 2, key byte 0x10. A value of 0 is not sent.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"avatarResourceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int avatarResourceId { set { } }
+        public int avatarResourceId { get { return _avatarResourceId; } set { _avatarResourceId = value; } }
 
         /// <summary>
         /// The DefaultValue here is "" while the field starts as null. Because IsRequired is false,
@@ -532,8 +586,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
-        public string name { set { } }
+        public string name { get { return _name; } set { _name = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CG_AvatarChangeReq")]
     public partial class CG_AvatarChangeReq : global::ProtoBuf.IExtensible
@@ -547,14 +603,14 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// battlePosition 0 is omitted, so position 0 and "not given" are the same on the wire.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"battlePosition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int battlePosition { set { } }
+        public int battlePosition { get { return _battlePosition; } set { _battlePosition = value; } }
 
         /// <summary>
         /// avatarOffGUID and avatarOnGUID are separate tags 3 and 4. Swapping their numbers would
@@ -562,7 +618,7 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"avatarOffGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
-        public string avatarOffGUID { set { } }
+        public string avatarOffGUID { get { return _avatarOffGUID; } set { _avatarOffGUID = value; } }
 
         /// <summary>
         /// An empty avatarOnGUID is not written, so the receiver sees the same thing as when no
@@ -570,8 +626,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"avatarOnGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
-        public string avatarOnGUID { set { } }
+        public string avatarOnGUID { get { return _avatarOnGUID; } set { _avatarOnGUID = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CG_AvatarChangeSkillAndEquipReq")]
     public partial class CG_AvatarChangeSkillAndEquipReq : global::ProtoBuf.IExtensible
@@ -584,7 +642,7 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// avatarAGUID is tag 2 and avatarBGUID is tag 3. Which avatar is A or B is fixed only by
@@ -592,12 +650,14 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"avatarAGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
-        public string avatarAGUID { set { } }
+        public string avatarAGUID { get { return _avatarAGUID; } set { _avatarAGUID = value; } }
 
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"avatarBGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
-        public string avatarBGUID { set { } }
+        public string avatarBGUID { get { return _avatarBGUID; } set { _avatarBGUID = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CG_AvatarMixReq")]
     public partial class CG_AvatarMixReq : global::ProtoBuf.IExtensible
@@ -609,7 +669,7 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// The name is kept exactly as spelled, because the Name string here is the schema field
@@ -617,8 +677,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"avatarScorllId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int avatarScorllId { set { } }
+        public int avatarScorllId { get { return _avatarScorllId; } set { _avatarScorllId = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CG_AvatarQueryReviveResultReq")]
     public partial class CG_AvatarQueryReviveResultReq : global::ProtoBuf.IExtensible
@@ -630,15 +692,17 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// An empty avatarGUID is omitted and reaches the receiver as an absent field.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"avatarGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
-        public string avatarGUID { set { } }
+        public string avatarGUID { get { return _avatarGUID; } set { _avatarGUID = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CG_AvatarRecoverNameReq")]
     public partial class CG_AvatarRecoverNameReq : global::ProtoBuf.IExtensible
@@ -650,12 +714,14 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"avatarResourceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int avatarResourceId { set { } }
+        public int avatarResourceId { get { return _avatarResourceId; } set { _avatarResourceId = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CG_AvatarReviveReq")]
     public partial class CG_AvatarReviveReq : global::ProtoBuf.IExtensible
@@ -667,7 +733,7 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// Same tag and encoding as in CG_AvatarQueryReviveResultReq, so both requests carry the
@@ -675,8 +741,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"avatarGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
-        public string avatarGUID { set { } }
+        public string avatarGUID { get { return _avatarGUID; } set { _avatarGUID = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     [global::ProtoBuf.ProtoContract(Name=@"CG_BreakthoughtAvatarReq")]
     public partial class CG_BreakthoughtAvatarReq : global::ProtoBuf.IExtensible
@@ -695,14 +763,14 @@ namespace com.weldanix.corgi.protocol
 
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
-        public int callback { set { } }
+        public int callback { get { return _callback; } set { _callback = value; } }
 
         /// <summary>
         /// avatarGUID is tag 2 here, while the destroy list is tag 3 and the flag tag 4.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"avatarGUID", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
-        public string avatarGUID { set { } }
+        public string avatarGUID { get { return _avatarGUID; } set { _avatarGUID = value; } }
 
         /// <summary>
         /// This is a repeated, unpacked field. Each GUID is written as its own tag-3 entry (key
@@ -720,8 +788,10 @@ namespace com.weldanix.corgi.protocol
         /// </summary>
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"isCardBreakThough", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
-        public bool isCardBreakThough { set { } }
+        public bool isCardBreakThough { get { return _isCardBreakThough; } set { _isCardBreakThough = value; } }
 
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 }

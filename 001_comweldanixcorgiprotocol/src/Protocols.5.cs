@@ -17,6 +17,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int pveSubState
         {
+            get { return _pveSubState; }
             set { _pveSubState = value; }
         }
 
@@ -29,6 +30,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int lastTopPvePoint
         {
+            get { return _lastTopPvePoint; }
             set { _lastTopPvePoint = value; }
         }
 
@@ -37,6 +39,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int preparePercent
         {
+            get { return _preparePercent; }
             set { _preparePercent = value; }
         }
         /// <summary>
@@ -61,6 +64,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int sweepFinishLevel
         {
+            get { return _sweepFinishLevel; }
             set { _sweepFinishLevel = value; }
         }
 
@@ -69,6 +73,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int sweepPvePoint
         {
+            get { return _sweepPvePoint; }
             set { _sweepPvePoint = value; }
         }
 
@@ -81,6 +86,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet detailFront
         {
+            get { return _detailFront; }
             set { _detailFront = value; }
         }
 
@@ -94,6 +100,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet detailBack
         {
+            get { return _detailBack; }
             set { _detailBack = value; }
         }
 
@@ -102,6 +109,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public Reward sweepDetailReward
         {
+            get { return _sweepDetailReward; }
             set { _sweepDetailReward = value; }
         }
 
@@ -114,6 +122,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_LevelRecord levelRecordHistroy
         {
+            get { return _levelRecordHistroy; }
             set { _levelRecordHistroy = value; }
         }
 
@@ -122,6 +131,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_LevelRecord levelRecordNow
         {
+            get { return _levelRecordNow; }
             set { _levelRecordNow = value; }
         }
 
@@ -130,6 +140,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int prepareType
         {
+            get { return _prepareType; }
             set { _prepareType = value; }
         }
 
@@ -138,6 +149,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet propertyModifierSetFront
         {
+            get { return _propertyModifierSetFront; }
             set { _propertyModifierSetFront = value; }
         }
 
@@ -146,6 +158,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet propertyModifierSetBack
         {
+            get { return _propertyModifierSetBack; }
             set { _propertyModifierSetBack = value; }
         }
 
@@ -154,6 +167,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int totalPvePoint
         {
+            get { return _totalPvePoint; }
             set { _totalPvePoint = value; }
         }
 
@@ -162,6 +176,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int totalLeftPvePoint
         {
+            get { return _totalLeftPvePoint; }
             set { _totalLeftPvePoint = value; }
         }
 
@@ -170,6 +185,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int totalBattleCount
         {
+            get { return _totalBattleCount; }
             set { _totalBattleCount = value; }
         }
 
@@ -178,6 +194,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int curStep
         {
+            get { return _curStep; }
             set { _curStep = value; }
         }
 
@@ -186,6 +203,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int maxStep
         {
+            get { return _maxStep; }
             set { _maxStep = value; }
         }
 
@@ -194,6 +212,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int maxStepBase
         {
+            get { return _maxStepBase; }
             set { _maxStepBase = value; }
         }
 
@@ -202,6 +221,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int maxStepDelta
         {
+            get { return _maxStepDelta; }
             set { _maxStepDelta = value; }
         }
 
@@ -210,6 +230,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int posStart
         {
+            get { return _posStart; }
             set { _posStart = value; }
         }
 
@@ -218,6 +239,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int posEnd
         {
+            get { return _posEnd; }
             set { _posEnd = value; }
         }
         /// <summary>
@@ -236,6 +258,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int curPos
         {
+            get { return _curPos; }
             set { _curPos = value; }
         }
 
@@ -244,6 +267,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int isMoving
         {
+            get { return _isMoving; }
             set { _isMoving = value; }
         }
 
@@ -252,6 +276,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int oldPos
         {
+            get { return _oldPos; }
             set { _oldPos = value; }
         }
 
@@ -265,6 +290,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_Grid curGrid
         {
+            get { return _curGrid; }
             set { _curGrid = value; }
         }
 
@@ -273,6 +299,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_Grid oldGrid
         {
+            get { return _oldGrid; }
             set { _oldGrid = value; }
         }
 
@@ -281,6 +308,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int leftBattleCountForAttribute
         {
+            get { return _leftBattleCountForAttribute; }
             set { _leftBattleCountForAttribute = value; }
         }
 
@@ -293,6 +321,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool guessDouble
         {
+            get { return _guessDouble; }
             set { _guessDouble = value; }
         }
 
@@ -301,6 +330,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int attributeExtra
         {
+            get { return _attributeExtra; }
             set { _attributeExtra = value; }
         }
 
@@ -309,6 +339,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isInStepTrap
         {
+            get { return _isInStepTrap; }
             set { _isInStepTrap = value; }
         }
 
@@ -317,6 +348,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int stepChange
         {
+            get { return _stepChange; }
             set { _stepChange = value; }
         }
 
@@ -325,6 +357,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isInAttributeTrap
         {
+            get { return _isInAttributeTrap; }
             set { _isInAttributeTrap = value; }
         }
 
@@ -333,6 +366,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int attributeChange
         {
+            get { return _attributeChange; }
             set { _attributeChange = value; }
         }
 
@@ -341,6 +375,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool hideBattle
         {
+            get { return _hideBattle; }
             set { _hideBattle = value; }
         }
 
@@ -349,6 +384,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public Reward finishReward
         {
+            get { return _finishReward; }
             set { _finishReward = value; }
         }
         /// <summary>
@@ -367,6 +403,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public Reward quickFinish_FinishReward
         {
+            get { return _quickFinish_FinishReward; }
             set { _quickFinish_FinishReward = value; }
         }
 
@@ -379,6 +416,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int isGameOver
         {
+            get { return _isGameOver; }
             set { _isGameOver = value; }
         }
 
@@ -387,6 +425,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public BattleRecord record
         {
+            get { return _record; }
             set { _record = value; }
         }
 
@@ -395,6 +434,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int starNum
         {
+            get { return _starNum; }
             set { _starNum = value; }
         }
 
@@ -403,6 +443,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int factor
         {
+            get { return _factor; }
             set { _factor = value; }
         }
 
@@ -414,6 +455,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool isDouble
         {
+            get { return _isDouble; }
             set { _isDouble = value; }
         }
         /// <summary>
@@ -432,6 +474,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public Reward randomReward
         {
+            get { return _randomReward; }
             set { _randomReward = value; }
         }
 
@@ -440,6 +483,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int guessType
         {
+            get { return _guessType; }
             set { _guessType = value; }
         }
 
@@ -448,6 +492,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int guessResult
         {
+            get { return _guessResult; }
             set { _guessResult = value; }
         }
 
@@ -456,6 +501,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int maxPveQuickLevel
         {
+            get { return _maxPveQuickLevel; }
             set { _maxPveQuickLevel = value; }
         }
 
@@ -464,6 +510,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int showTipType
         {
+            get { return _showTipType; }
             set { _showTipType = value; }
         }
         /// <summary>
@@ -472,6 +519,8 @@ namespace com.weldanix.corgi.protocol
         /// again.
         /// </summary>
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -489,6 +538,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int grid_type
         {
+            get { return _grid_type; }
             set { _grid_type = value; }
         }
 
@@ -497,6 +547,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int resourceId
         {
+            get { return _resourceId; }
             set { _resourceId = value; }
         }
 
@@ -505,6 +556,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int data
         {
+            get { return _data; }
             set { _data = value; }
         }
 
@@ -513,6 +565,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int npcGroupId
         {
+            get { return _npcGroupId; }
             set { _npcGroupId = value; }
         }
         /// <summary>
@@ -535,6 +588,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int rewardSetId
         {
+            get { return _rewardSetId; }
             set { _rewardSetId = value; }
         }
 
@@ -546,9 +600,12 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public Reward reward
         {
+            get { return _reward; }
             set { _reward = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"PVE_LevelRecord")]
@@ -563,6 +620,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int level
         {
+            get { return _level; }
             set { _level = value; }
         }
 
@@ -571,6 +629,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int pvePoint
         {
+            get { return _pvePoint; }
             set { _pvePoint = value; }
         }
 
@@ -579,6 +638,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int costPvePoint
         {
+            get { return _costPvePoint; }
             set { _costPvePoint = value; }
         }
 
@@ -587,6 +647,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet modifierSetFront
         {
+            get { return _modifierSetFront; }
             set { _modifierSetFront = value; }
         }
 
@@ -595,6 +656,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet modifierSetBack
         {
+            get { return _modifierSetBack; }
             set { _modifierSetBack = value; }
         }
 
@@ -603,6 +665,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool quickOpened
         {
+            get { return _quickOpened; }
             set { _quickOpened = value; }
         }
 
@@ -611,6 +674,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int addAttributeCount
         {
+            get { return _addAttributeCount; }
             set { _addAttributeCount = value; }
         }
 
@@ -623,6 +687,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet modifierSetFront_BattleCount
         {
+            get { return _modifierSetFront_BattleCount; }
             set { _modifierSetFront_BattleCount = value; }
         }
 
@@ -631,6 +696,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet modifierSetBack_BattleCount
         {
+            get { return _modifierSetBack_BattleCount; }
             set { _modifierSetBack_BattleCount = value; }
         }
 
@@ -639,6 +705,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet modifierSetFront_RandomBuff
         {
+            get { return _modifierSetFront_RandomBuff; }
             set { _modifierSetFront_RandomBuff = value; }
         }
 
@@ -647,9 +714,12 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(null)]
         public PVE_PropertyModifierSet modifierSetBack_RandomBuff
         {
+            get { return _modifierSetBack_RandomBuff; }
             set { _modifierSetBack_RandomBuff = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"PVE_PlayerData")]
@@ -664,6 +734,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long pveLeftCountResetTime
         {
+            get { return _pveLeftCountResetTime; }
             set { _pveLeftCountResetTime = value; }
         }
 
@@ -672,6 +743,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int pveLeftCount
         {
+            get { return _pveLeftCount; }
             set { _pveLeftCount = value; }
         }
 
@@ -680,6 +752,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int pveMaxCount
         {
+            get { return _pveMaxCount; }
             set { _pveMaxCount = value; }
         }
 
@@ -688,6 +761,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int todayTopLevel
         {
+            get { return _todayTopLevel; }
             set { _todayTopLevel = value; }
         }
 
@@ -696,6 +770,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int todayTopPvePoint
         {
+            get { return _todayTopPvePoint; }
             set { _todayTopPvePoint = value; }
         }
 
@@ -707,6 +782,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long todayTopTime
         {
+            get { return _todayTopTime; }
             set { _todayTopTime = value; }
         }
 
@@ -715,6 +791,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int todayRank
         {
+            get { return _todayRank; }
             set { _todayRank = value; }
         }
         /// <summary>
@@ -745,6 +822,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int prevDayTopLevel
         {
+            get { return _prevDayTopLevel; }
             set { _prevDayTopLevel = value; }
         }
 
@@ -753,6 +831,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int prevDayTopPvePoint
         {
+            get { return _prevDayTopPvePoint; }
             set { _prevDayTopPvePoint = value; }
         }
 
@@ -761,6 +840,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long prevDayTopTime
         {
+            get { return _prevDayTopTime; }
             set { _prevDayTopTime = value; }
         }
 
@@ -769,6 +849,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int pveDidCount
         {
+            get { return _pveDidCount; }
             set { _pveDidCount = value; }
         }
 
@@ -777,6 +858,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int maxPveQuickLevel
         {
+            get { return _maxPveQuickLevel; }
             set { _maxPveQuickLevel = value; }
         }
 
@@ -788,9 +870,12 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool wantHideBattle
         {
+            get { return _wantHideBattle; }
             set { _wantHideBattle = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"PVE_PropertyModifier")]
@@ -805,6 +890,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int type
         {
+            get { return _type; }
             set { _type = value; }
         }
 
@@ -813,6 +899,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int modifyType
         {
+            get { return _modifyType; }
             set { _modifyType = value; }
         }
 
@@ -821,6 +908,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int attributeType
         {
+            get { return _attributeType; }
             set { _attributeType = value; }
         }
 
@@ -833,9 +921,12 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(float))]
         public float attributeValue
         {
+            get { return _attributeValue; }
             set { _attributeValue = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"PVE_PropertyModifierSet")]
@@ -853,6 +944,8 @@ namespace com.weldanix.corgi.protocol
             get { return _modifiers; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"PVE_Rank")]
@@ -863,6 +956,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int maxRankNum
         {
+            get { return _maxRankNum; }
             set { _maxRankNum = value; }
         }
         /// <summary>
@@ -876,6 +970,8 @@ namespace com.weldanix.corgi.protocol
             get { return _rank6s; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [global::ProtoBuf.ProtoContract(Name = @"Quest")]
@@ -890,6 +986,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int questId
         {
+            get { return _questId; }
             set { _questId = value; }
         }
 
@@ -898,6 +995,7 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int currentStep
         {
+            get { return _currentStep; }
             set { _currentStep = value; }
         }
 
@@ -906,9 +1004,12 @@ namespace com.weldanix.corgi.protocol
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int phase
         {
+            get { return _phase; }
             set { _phase = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 }

@@ -40,6 +40,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _result; }
       set { _result = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_WorldBoss_QueryRes")]
@@ -77,6 +79,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _worldBoss_Data; }
       set { _worldBoss_Data = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_WorldBoss_RespawnRes")]
@@ -131,6 +135,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _worldBoss_Data; }
       set { _worldBoss_Data = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_WorldBoss_StopAutoBattleRes")]
@@ -164,6 +170,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _existAutoBattle; }
       set { _existAutoBattle = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_WorldBoss_ViewBattleNotify")]
@@ -241,6 +249,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _playerName; }
       set { _playerName = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FC_WorldBoss_ViewBattleRankRes")]
@@ -274,6 +284,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _rank; }
       set { _rank = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FeedBackInfo")]
@@ -309,6 +321,8 @@ namespace com.weldanix.corgi.protocol {
     {
       get { return _messages; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FeedBackMiniInfo")]
@@ -329,6 +343,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _feedBackDidSee; }
       set { _feedBackDidSee = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"FirstGet")]
@@ -417,6 +433,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _isMeetRequirement; }
       set { _isMeetRequirement = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"Function")]
@@ -555,6 +573,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _showCharge; }
       set { _showCharge = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GC_AvatarChangeNameRes")]
@@ -591,6 +611,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _avatarIdName; }
       set { _avatarIdName = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GC_AvatarChangeRes")]
@@ -648,6 +670,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _avatarOnGUID; }
       set { _avatarOnGUID = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GC_AvatarChangeSkillAndEquipRes")]
@@ -692,6 +716,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _avatarBGUID; }
       set { _avatarBGUID = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GC_AvatarMixRes")]
@@ -728,6 +754,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _costAndRewardAndSync; }
       set { _costAndRewardAndSync = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GC_AvatarQueryReviveResultRes")]
@@ -764,6 +792,8 @@ namespace com.weldanix.corgi.protocol {
     {
       get { return _consumable; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GC_AvatarRecoverNameRes")]
@@ -792,6 +822,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _result; }
       set { _result = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GC_AvatarReviveRes")]
@@ -829,6 +861,8 @@ namespace com.weldanix.corgi.protocol {
       get { return _costAndRewardAndSync; }
       set { _costAndRewardAndSync = value; }
     }
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
 }

@@ -22,6 +22,7 @@ namespace com.weldanix.corgi.protocol {
     {
       // With IsRequired false and a DefaultValue of 0, a value of 0 is not written, so the
       // receiver cannot tell 0 from a field that was never set.
+      get { return _eventIdx; }
       set { _eventIdx = value; }
     }
     /// <summary>目标记录</summary>
@@ -32,6 +33,8 @@ namespace com.weldanix.corgi.protocol {
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>鼓舞等级</summary>
@@ -52,6 +55,7 @@ namespace com.weldanix.corgi.protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int times
     {
+      get { return _times; }
       set { _times = value; }
     }
     [global::ProtoBuf.ProtoMember(2, Name=@"costs", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -61,6 +65,8 @@ namespace com.weldanix.corgi.protocol {
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>分享领奖专用</summary>
@@ -77,16 +83,20 @@ namespace com.weldanix.corgi.protocol {
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long sharetime
     {
+      get { return _sharetime; }
       set { _sharetime = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"invitetime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long invitetime
     {
+      get { return _invitetime; }
       set { _invitetime = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"FC_AddFriendRes")]
@@ -100,10 +110,13 @@ namespace com.weldanix.corgi.protocol {
     [global::System.ComponentModel.DefaultValue(null)]
     public PlayerRecord playerRecord
     {
+      get { return _playerRecord; }
       set { _playerRecord = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContract(Name=@"FC_AnswerFriendRes")]
@@ -123,18 +136,21 @@ namespace com.weldanix.corgi.protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"activePlayerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int activePlayerId
     {
+      get { return _activePlayerId; }
       set { _activePlayerId = value; }
     }
     /// <summary>
@@ -144,22 +160,27 @@ namespace com.weldanix.corgi.protocol {
     [global::System.ComponentModel.DefaultValue("")]
     public string activePlayerName
     {
+      get { return _activePlayerName; }
       set { _activePlayerName = value; }
     }
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"passiveEmailId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long passiveEmailId
     {
+      get { return _passiveEmailId; }
       set { _passiveEmailId = value; }
     }
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"isYes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int isYes
     {
+      get { return _isYes; }
       set { _isYes = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContract(Name=@"FC_BuyConsignmentRes")]
@@ -179,11 +200,13 @@ namespace com.weldanix.corgi.protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
     [global::ProtoBuf.ProtoMember(3, Name=@"costs", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -199,6 +222,8 @@ namespace com.weldanix.corgi.protocol {
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContract(Name=@"FC_ChangeNameRes")]
@@ -219,28 +244,34 @@ namespace com.weldanix.corgi.protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"costCrs", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public CostAndRewardAndSync costCrs
     {
+      get { return _costCrs; }
       set { _costCrs = value; }
     }
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string name
     {
+      get { return _name; }
       set { _name = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContract(Name=@"FC_ChatRes")]
@@ -257,28 +288,34 @@ namespace com.weldanix.corgi.protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ChatMessage message
     {
+      get { return _message; }
       set { _message = value; }
     }
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"costAndRewardAndSync", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public CostAndRewardAndSync costAndRewardAndSync
     {
+      get { return _costAndRewardAndSync; }
       set { _costAndRewardAndSync = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContract(Name=@"FC_CombatTestRes")]
@@ -290,16 +327,20 @@ namespace com.weldanix.corgi.protocol {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContract(Name=@"FC_ConfigChangedNotify")]
@@ -312,10 +353,13 @@ namespace com.weldanix.corgi.protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::ProtoBuf.ProtoContract(Name=@"FC_ConsignmentRes")]
@@ -335,26 +379,32 @@ namespace com.weldanix.corgi.protocol {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int callback
     {
+      get { return _callback; }
       set { _callback = value; }
     }
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"guid", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string guid
     {
+      get { return _guid; }
       set { _guid = value; }
     }
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"remainConsignmentCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int remainConsignmentCount
     {
+      get { return _remainConsignmentCount; }
       set { _remainConsignmentCount = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

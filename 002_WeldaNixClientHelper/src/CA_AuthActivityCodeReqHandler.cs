@@ -4,7 +4,7 @@ namespace WeldaNix.ClientHelper {
 	using System.Net;
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
+	using com.weldanix.corgi.protocol;
 	using Protocols;
 	using ProtoBuf;
 
@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper {
         string password;
         string mobile;
         string token;
-        WeldaNix.ClientClass.DeviceInfo deviceInfo;
+        DeviceInfo deviceInfo;
         int callback;
         string activityCode;
         string randomSeed;
@@ -106,7 +106,7 @@ namespace WeldaNix.ClientHelper {
 			}
 		}
 
-		public void AuthActivityCode (IPEndPoint authServerEndPoint, NetType netType, string email, string password, string mobile, WeldaNix.ClientClass.DeviceInfo deviceInfo, string token, string activityCode, int callback) {
+		public void AuthActivityCode (IPEndPoint authServerEndPoint, NetType netType, string email, string password, string mobile, DeviceInfo deviceInfo, string token, string activityCode, int callback) {
 			this.email = email;
 			this.password = password;
 			this.mobile = mobile;

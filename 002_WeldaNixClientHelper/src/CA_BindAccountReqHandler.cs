@@ -4,7 +4,7 @@ namespace WeldaNix.ClientHelper {
 	using System.Net;
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
+	using com.weldanix.corgi.protocol;
 	using Protocols;
 	using ProtoBuf;
 
@@ -29,7 +29,7 @@ namespace WeldaNix.ClientHelper {
         string password;
         string mobile;
         string klsso;
-        WeldaNix.ClientClass.DeviceInfo deviceInfo;
+        DeviceInfo deviceInfo;
         int callback;
 
         public CA_BindAccountReqHandler (IClientHelper clientHelper, Transmitter transmitter) {
@@ -98,7 +98,7 @@ namespace WeldaNix.ClientHelper {
 		/// All fields are stored before Connect, because the send happens later in the connected
 		/// callback.
 		/// </summary>
-		public void BindAccount (IPEndPoint authServerEndPoint, NetType netType, string email, string password, string mobile, WeldaNix.ClientClass.DeviceInfo deviceInfo, string klsso, int callback) {
+		public void BindAccount (IPEndPoint authServerEndPoint, NetType netType, string email, string password, string mobile, DeviceInfo deviceInfo, string klsso, int callback) {
 			this.email = email;
 			this.password = password;
 			this.mobile = mobile;

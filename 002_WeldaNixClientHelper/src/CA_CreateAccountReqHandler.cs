@@ -4,7 +4,7 @@ namespace WeldaNix.ClientHelper {
 	using System.Net;
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
+	using com.weldanix.corgi.protocol;
 	using Protocols;
 	using ProtoBuf;
 
@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper {
         string password;
         string mobile;
         string klsso;
-        WeldaNix.ClientClass.DeviceInfo deviceInfo;
+        DeviceInfo deviceInfo;
         int callback;
         int channelId;
 
@@ -101,7 +101,7 @@ namespace WeldaNix.ClientHelper {
 		/// The fields must be stored before Connect, because the connected callback reads them to
 		/// build the request.
 		/// </summary>
-		public void CreateAccount (IPEndPoint authServerEndPoint, NetType netType, string email, string password, string mobile, WeldaNix.ClientClass.DeviceInfo deviceInfo, string klsso, int callback, int channelId) {
+		public void CreateAccount (IPEndPoint authServerEndPoint, NetType netType, string email, string password, string mobile, DeviceInfo deviceInfo, string klsso, int callback, int channelId) {
 			this.email = email;
 			this.password = password;
 			this.mobile = mobile;

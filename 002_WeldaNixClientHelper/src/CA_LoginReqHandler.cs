@@ -4,7 +4,7 @@ namespace WeldaNix.ClientHelper {
 	using System.Net;
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
+	using com.weldanix.corgi.protocol;
 	using Protocols;
 	using ProtoBuf;
 
@@ -37,7 +37,7 @@ namespace WeldaNix.ClientHelper {
 		int platformType;
 		AccountChannel accountChannel;
 
-        WeldaNix.ClientClass.DeviceInfo deviceInfo;
+        DeviceInfo deviceInfo;
 
         public CA_LoginReqHandler (IClientHelper clientHelper, Transmitter transmitter) {
             this.clientHelper = clientHelper;
@@ -109,7 +109,7 @@ namespace WeldaNix.ClientHelper {
 		/// Every argument is stored before Connect, because the request is only built once the
 		/// connection succeeds.
 		/// </summary>
-		public void Login (IPEndPoint authServerEndPoint, NetType netType, string email, string password, string randomSeed, int version, int channelID, WeldaNix.ClientClass.DeviceInfo deviceInfo, string channelUniqueId, string token, int platformType, AccountChannel accountChannel, int callback) {
+		public void Login (IPEndPoint authServerEndPoint, NetType netType, string email, string password, string randomSeed, int version, int channelID, DeviceInfo deviceInfo, string channelUniqueId, string token, int platformType, AccountChannel accountChannel, int callback) {
 			this.randomSeed = randomSeed;
 			this.version = version;
 			this.channelID = channelID;

@@ -4,7 +4,7 @@ namespace WeldaNix.ClientHelper {
 	using System.Net;
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
+	using com.weldanix.corgi.protocol;
 	using Protocols;
 	using ProtoBuf;
 
@@ -26,7 +26,7 @@ namespace WeldaNix.ClientHelper {
         QueryAreaListStatus status;
 
         int playerId;
-        WeldaNix.ClientClass.DeviceInfo deviceInfo;
+        DeviceInfo deviceInfo;
         int callback;
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace WeldaNix.ClientHelper {
 		/// The fields are stored before Connect, because the connected callback builds the request
 		/// from them.
 		/// </summary>
-		public void QueryAreaList (IPEndPoint authServerEndPoint, NetType netType, int playerId, WeldaNix.ClientClass.DeviceInfo deviceInfo, int callback) {
+		public void QueryAreaList (IPEndPoint authServerEndPoint, NetType netType, int playerId, DeviceInfo deviceInfo, int callback) {
 			this.playerId = playerId;
 			this.deviceInfo = deviceInfo;
 			this.callback = callback;

@@ -4,7 +4,7 @@ namespace WeldaNix.ClientHelper {
 	using System.Net;
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
+	using com.weldanix.corgi.protocol;
 	using Protocols;
 	using ProtoBuf;
 
@@ -30,7 +30,7 @@ namespace WeldaNix.ClientHelper {
         int version;
         int channelID;
 
-        WeldaNix.ClientClass.DeviceInfo deviceInfo;
+        DeviceInfo deviceInfo;
 
         public CA_QueryManifestReqHandler (IClientHelper clientHelper, Transmitter transmitter) {
             this.clientHelper = clientHelper;
@@ -96,7 +96,7 @@ namespace WeldaNix.ClientHelper {
 		/// The fields are stored before Connect, because the request is built in the connected
 		/// callback.
 		/// </summary>
-		public void QueryManifest (IPEndPoint authServerEndPoint, NetType netType, int resourceVersion, int version, int channelID, WeldaNix.ClientClass.DeviceInfo deviceInfo, int callback) {
+		public void QueryManifest (IPEndPoint authServerEndPoint, NetType netType, int resourceVersion, int version, int channelID, DeviceInfo deviceInfo, int callback) {
 			this.resourceVersion = resourceVersion;
 			this.version = version;
 			this.channelID = channelID;

@@ -4,7 +4,7 @@ namespace WeldaNix.ClientHelper {
 	using System.Net;
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
+	using com.weldanix.corgi.protocol;
 	using Protocols;
 	using ProtoBuf;
 
@@ -32,7 +32,7 @@ namespace WeldaNix.ClientHelper {
         string klsso;
         string email;
 
-        WeldaNix.ClientClass.DeviceInfo deviceInfo;
+        DeviceInfo deviceInfo;
 
         public CA_QuickLoginReqHandler (IClientHelper clientHelper, Transmitter transmitter) {
             this.clientHelper = clientHelper;
@@ -99,7 +99,7 @@ namespace WeldaNix.ClientHelper {
 		/// <summary>
 		/// The fields are stored before Connect, because the connected callback reads them.
 		/// </summary>
-		public void Login (IPEndPoint authServerEndPoint, NetType netType, string randomSeed, int version, int channelID, WeldaNix.ClientClass.DeviceInfo deviceInfo, string klsso, string email, int callback) {
+		public void Login (IPEndPoint authServerEndPoint, NetType netType, string randomSeed, int version, int channelID, DeviceInfo deviceInfo, string klsso, string email, int callback) {
 			this.randomSeed = randomSeed;
 			this.version = version;
 			this.channelID = channelID;

@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 
@@ -15,6 +16,25 @@ namespace WeldaNix.ClientHelper {
         public CF_ChangeNameReqHandler (IClientHelper_ChangeName logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_CHANGE_NAME_RES, typeof(FC_ChangeNameRes));
+            controller.RegisterProtocolHandler((int)CommandId.FC_CHANGE_NAME_RES, OnMessageReceived);
+        }
+
+        public bool ChangeName(int callback, string name)
+        {
+           CF_ChangeNameReq req = new CF_ChangeNameReq();
+           req.callback = callback;
+           req.name = name;
+           return transmitter.Send(req);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnChangeName == null)
+              return HandlerAction.CONTINUE;
+           logic.OnChangeName((FC_ChangeNameRes)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 
@@ -16,6 +17,17 @@ namespace WeldaNix.ClientHelper {
         public CF_ConfigChangedNotifyReqHandler (IClientHelper_ConfigChangedFS logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_CONFIG_CHANGED_NOTIFY, typeof(FC_ConfigChangedNotify));
+            controller.RegisterProtocolHandler((int)CommandId.FC_CONFIG_CHANGED_NOTIFY, OnMessageReceived);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnConfigChangedFS == null)
+              return HandlerAction.CONTINUE;
+           logic.OnConfigChangedFS((FC_ConfigChangedNotify)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 
@@ -16,6 +17,24 @@ namespace WeldaNix.ClientHelper {
         public CF_FetchRandomPlayerNamesReqHandler (IClientHelper_Tutorial logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_FETCH_RANDOM_PLAYER_NAMES_RES, typeof(FC_FetchRandomPlayerNamesRes));
+            controller.RegisterProtocolHandler((int)CommandId.FC_FETCH_RANDOM_PLAYER_NAMES_RES, OnMessageReceived);
+        }
+
+        public bool FetchRandomPlayerNames(int callback)
+        {
+           CF_FetchRandomPlayerNamesReq req = new CF_FetchRandomPlayerNamesReq();
+           req.callback = callback;
+           return transmitter.Send(req);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnFetchRandomPlayerNames == null)
+              return HandlerAction.CONTINUE;
+           logic.OnFetchRandomPlayerNames((FC_FetchRandomPlayerNamesRes)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 
@@ -16,6 +17,26 @@ namespace WeldaNix.ClientHelper {
         public CF_GuildDistributeGuildMoneyHandler (IClientHelper_Guild logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_GUILD_DISTRIBUTE_GUILD_MONEY_RES, typeof(FC_GuildDistributeGuildMoneyRes));
+            controller.RegisterProtocolHandler((int)CommandId.FC_GUILD_DISTRIBUTE_GUILD_MONEY_RES, OnMessageReceived);
+        }
+
+        public bool GuildDistributeGuildMoney(int callback, List<int> roles, List<int> counts)
+        {
+           CF_GuildDistributeGuildMoneyReq req = new CF_GuildDistributeGuildMoneyReq();
+           req.callback = callback;
+           req.roles.AddRange(roles);
+           req.counts.AddRange(counts);
+           return transmitter.Send(req);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnGuildDistributeGuildMoneyRes == null)
+              return HandlerAction.CONTINUE;
+           logic.OnGuildDistributeGuildMoneyRes((FC_GuildDistributeGuildMoneyRes)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

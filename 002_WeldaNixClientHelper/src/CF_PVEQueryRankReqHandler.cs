@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 
@@ -15,6 +16,24 @@ namespace WeldaNix.ClientHelper {
         public CF_PVEQueryRankReqHandler (IClientHelper_Pve logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_PVEQUERY_RANK_RES, typeof(FC_PVEQueryRankRes));
+            controller.RegisterProtocolHandler((int)CommandId.FC_PVEQUERY_RANK_RES, OnMessageReceived);
+        }
+
+        public bool PVEQueryRank(int callback)
+        {
+           CF_PVEQueryRankReq req = new CF_PVEQueryRankReq();
+           req.callback = callback;
+           return transmitter.Send(req);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnPVEQueryRank == null)
+              return HandlerAction.CONTINUE;
+           logic.OnPVEQueryRank((FC_PVEQueryRankRes)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

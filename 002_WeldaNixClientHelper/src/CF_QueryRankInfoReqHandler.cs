@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 
@@ -15,6 +16,24 @@ namespace WeldaNix.ClientHelper {
         public CF_QueryRankInfoReqHandler (IClientHelper_Rank logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_QUERY_RANK_INFO_RES, typeof(FC_QueryRankInfoRes));
+            controller.RegisterProtocolHandler((int)CommandId.FC_QUERY_RANK_INFO_RES, OnMessageReceived);
+        }
+
+        public bool QueryRankInfo(int callback)
+        {
+           CF_QueryRankInfoReq req = new CF_QueryRankInfoReq();
+           req.callback = callback;
+           return transmitter.Send(req);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnQueryRankInfo == null)
+              return HandlerAction.CONTINUE;
+           logic.OnQueryRankInfo((FC_QueryRankInfoRes)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 	
@@ -15,6 +16,17 @@ namespace WeldaNix.ClientHelper {
         public CF_ReceiveRefuseFriendReqHandler (IClientHelper_Friend logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_RECEIVE_REFUSE_FRIEND_RES, typeof(FC_ReceiveRefuseFriendRes));
+            controller.RegisterProtocolHandler((int)CommandId.FC_RECEIVE_REFUSE_FRIEND_RES, OnMessageReceived);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnReceiveRefuseFriend == null)
+              return HandlerAction.CONTINUE;
+           logic.OnReceiveRefuseFriend((FC_ReceiveRefuseFriendRes)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

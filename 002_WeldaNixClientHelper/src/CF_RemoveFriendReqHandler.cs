@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 	
@@ -15,6 +16,25 @@ namespace WeldaNix.ClientHelper {
         public CF_RemoveFriendReqHandler (IClientHelper_Friend logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_REMOVE_FRIEND_RES, typeof(FC_RemoveFriendRes));
+            controller.RegisterProtocolHandler((int)CommandId.FC_REMOVE_FRIEND_RES, OnMessageReceived);
+        }
+
+        public bool RemoveFriend(int callback, int removePlayerId)
+        {
+           CF_RemoveFriendReq req = new CF_RemoveFriendReq();
+           req.callback = callback;
+           req.removePlayerId = removePlayerId;
+           return transmitter.Send(req);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnRemoveFriend == null)
+              return HandlerAction.CONTINUE;
+           logic.OnRemoveFriend((FC_RemoveFriendRes)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 
@@ -15,6 +16,17 @@ namespace WeldaNix.ClientHelper {
         public CF_RobNotifyHandler (IClientHelper_Rob logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_ROB_TYPE_NOTIFY, typeof(FC_RobTypeNotify));
+            controller.RegisterProtocolHandler((int)CommandId.FC_ROB_TYPE_NOTIFY, OnMessageReceived);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnRobNotify == null)
+              return HandlerAction.CONTINUE;
+           logic.OnRobNotify((FC_RobTypeNotify)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

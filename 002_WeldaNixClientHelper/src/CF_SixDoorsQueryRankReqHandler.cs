@@ -1,7 +1,8 @@
+using System.Collections.Generic;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper {
 	using System.Net.Sockets;
 	using WeldaNix.Network;
-	using WeldaNix.Controller;
 	using Protocols;
 	using ProtoBuf;
 
@@ -15,6 +16,24 @@ namespace WeldaNix.ClientHelper {
         public CF_SixDoorsQueryRankReqHandler (IClientHelper_SixDoors logic, Transmitter transmitter) {
             this.logic = logic;
             this.transmitter = transmitter;
+            ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+            controller.RegisterProtocol((int)CommandId.FC_SIX_DOORS_QUERY_RANK_RES, typeof(FC_SixDoorsQueryRankRes));
+            controller.RegisterProtocolHandler((int)CommandId.FC_SIX_DOORS_QUERY_RANK_RES, OnMessageReceived);
+        }
+
+        public bool SixDoorsQueryRank(int callback)
+        {
+           CF_SixDoorsQueryRankReq req = new CF_SixDoorsQueryRankReq();
+           req.callback = callback;
+           return transmitter.Send(req);
+        }
+
+        HandlerAction OnMessageReceived(Message message)
+        {
+           if (logic.OnSixDoorsQueryRank == null)
+              return HandlerAction.CONTINUE;
+           logic.OnSixDoorsQueryRank((FC_SixDoorsQueryRankRes)message.Protocol);
+           return HandlerAction.TERMINAL;
         }
 	}
 }

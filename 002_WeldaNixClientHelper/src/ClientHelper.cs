@@ -5,8 +5,9 @@ using System.Collections.Generic;
 using WeldaNix;
 using WeldaNix.Network;
 using Protocols;
-using ClientMessage = Protocols.Message;
-using ServerMessage = Protocols.Message;
+using com.weldanix.corgi.protocol;
+using ClientMessage = WeldaNix.ClientHelper.Message;
+using ServerMessage = WeldaNix.ClientHelper.Message;
 
 namespace WeldaNix.ClientHelper
 {
@@ -30,25 +31,25 @@ namespace WeldaNix.ClientHelper
 		private OnCompleteTutorial onGC_CompleteTutorialRes = null;
 		private OnGetTutorialAvatarAndSetPlayerName onGC_GetTutorialAvatarAndSetPlayerNameRes = null;
 		/// <summary>
-		/// The novice combat request handler is created in Initialize, but its callback is stored
-		/// here in the tutorial part.
+		/// The novice combat request handler is created in Initialize; noviceCombat sends it and its
+		/// callback is stored here in the tutorial part.
 		/// </summary>
 		private OnNoviceCombat onGC_NoviceCombatRes = null;
 		private OnFetchRandomPlayerNames onFC_FetchRandomPlayerNamesRes = null;
 
-		public OnCompleteTutorial OnCompleteTutorial { set {onGC_CompleteTutorialRes = value;} }
-		public OnGetTutorialAvatarAndSetPlayerName OnGetTutorialAvatarAndSetPlayerName { set {onGC_GetTutorialAvatarAndSetPlayerNameRes = value;} }
-		public OnNoviceCombat OnNoviceCombat{ set {onGC_NoviceCombatRes = value;} }
-		public OnFetchRandomPlayerNames OnFetchRandomPlayerNames { set {onFC_FetchRandomPlayerNamesRes = value;} }
+		public OnCompleteTutorial OnCompleteTutorial { get { return onGC_CompleteTutorialRes; } set { onGC_CompleteTutorialRes = value; } }
+		public OnGetTutorialAvatarAndSetPlayerName OnGetTutorialAvatarAndSetPlayerName { get { return onGC_GetTutorialAvatarAndSetPlayerNameRes; } set { onGC_GetTutorialAvatarAndSetPlayerNameRes = value; } }
+		public OnNoviceCombat OnNoviceCombat { get { return onGC_NoviceCombatRes; } set { onGC_NoviceCombatRes = value; } }
+		public OnFetchRandomPlayerNames OnFetchRandomPlayerNames { get { return onFC_FetchRandomPlayerNamesRes; } set { onFC_FetchRandomPlayerNamesRes = value; } }
 
 		/// <summary>
 		/// Each call replaces all three handlers with new instances.
 		/// </summary>
 		public void Init_Tutorial()
 		{
-			cg_GetTutorialAvatarAndSetPlayerNameReqHandler = new CG_GetTutorialAvatarAndSetPlayerNameReqHandler();
-			cg_CompleteTutorialReqHandler = new CG_CompleteTutorialReqHandler();
-			cf_FetchRandomPlayerNamesReqHandler = new CF_FetchRandomPlayerNamesReqHandler();
+			cg_GetTutorialAvatarAndSetPlayerNameReqHandler = new CG_GetTutorialAvatarAndSetPlayerNameReqHandler(this, transmitter);
+			cg_CompleteTutorialReqHandler = new CG_CompleteTutorialReqHandler(this, transmitter);
+			cf_FetchRandomPlayerNamesReqHandler = new CF_FetchRandomPlayerNamesReqHandler(this, transmitter);
 		}
 		#endregion Part#Tutorial
 
@@ -58,11 +59,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnFacebookReward onGC_FacebookReward = null;
 
-		public OnFacebookReward OnFacebookReward { set { onGC_FacebookReward = value; } }
+		public OnFacebookReward OnFacebookReward { get { return onGC_FacebookReward; } set { onGC_FacebookReward = value; } }
 
 		public void Init_FacebookReward()
 		{
-			cg_FacebookRewardReqHandler = new CG_FacebookRewardReqHandler();
+			cg_FacebookRewardReqHandler = new CG_FacebookRewardReqHandler(this, transmitter);
 		}
 
 		#endregion Part#FacebookReward
@@ -74,8 +75,7 @@ namespace WeldaNix.ClientHelper
 		private CG_PickQuestRewardReqHandler cg_PickQuestRewardReqHandler = null;
 
 		/// <summary>
-		/// Nothing in Init_Quest creates this sync object, so it stays null unless it is assigned
-		/// elsewhere.
+		/// Init_Quest creates this sync object with the request handlers.
 		/// </summary>
 		private SyncQuestInfo syncQuestInfo = null;
 
@@ -83,17 +83,18 @@ namespace WeldaNix.ClientHelper
         private OnPickQuestReward onGC_PickQuestRewardRes = null;
 		private OnSyncQuestInfo onGC_SyncQuestInfo = null;
 
-        public OnQueryQuestInfo OnQueryQuestInfo { set { onGC_QueryQuestInfoRes = value; } }
-        public OnPickQuestReward OnPickQuestReward { set { onGC_PickQuestRewardRes = value; } }
-        public OnSyncQuestInfo OnSyncQuestInfo{ set { onGC_SyncQuestInfo = value; } }
+        public OnQueryQuestInfo OnQueryQuestInfo { get { return onGC_QueryQuestInfoRes; } set { onGC_QueryQuestInfoRes = value; } }
+        public OnPickQuestReward OnPickQuestReward { get { return onGC_PickQuestRewardRes; } set { onGC_PickQuestRewardRes = value; } }
+        public OnSyncQuestInfo OnSyncQuestInfo { get { return onGC_SyncQuestInfo; } set { onGC_SyncQuestInfo = value; } }
 
         /// <summary>
-        /// Builds only the query and pick handlers. The quest sync object is not part of this.
+        /// Builds the query and pick handlers and the quest sync object.
         /// </summary>
         public void Init_Quest()
         {
-            cg_QueryQuestInfoReqHandler = new CG_QueryQuestInfoReqHandler();
-            cg_PickQuestRewardReqHandler = new CG_PickQuestRewardReqHandler();
+            cg_QueryQuestInfoReqHandler = new CG_QueryQuestInfoReqHandler(this, transmitter);
+            cg_PickQuestRewardReqHandler = new CG_PickQuestRewardReqHandler(this, transmitter);
+            syncQuestInfo = new SyncQuestInfo(this);
         }
 
 		#endregion Part#Quest
@@ -128,7 +129,7 @@ namespace WeldaNix.ClientHelper
 		private CF_GuildDistributeGuildMoneyHandler cf_GuildDistributeGuildMoneyHandler = null;
 
 		/// <summary>
-		/// These two notify handlers are declared but are not created in Init_Guild.
+		/// Init_Guild creates these two notify handlers with the others.
 		/// </summary>
 		private FC_GuildFlexibleInfoNotifyHandler fc_GuildFlexibleInfoNotifyHandler = null;
 		private FC_GuildPlayerInfoNotifyHandler fc_GuildPlayerInfoNotifyHandler = null;
@@ -219,59 +220,59 @@ namespace WeldaNix.ClientHelper
 		private OnGuildRaiseKickMaster OnFC_GuildRaiseKickMaster = null;
 		private OnGuildChooseKickMaster OnFC_GuildChooseKickMaster = null;
 
-		public OnGuildCampionQueryAllocPlayerListRes OnGuildCampionQueryAllocPlayerListRes { set { onGC_GuildCampionQueryAllocPlayerListRes = value; } }
-		public OnGuildCampionResetRes OnGuildCampionResetRes { set { onGC_GuildCampionResetRes = value; } }
-		public OnGuildCampionQueryZoneInfoRes OnGuildCampionQueryZoneInfoRes { set { onGC_GuildCampionQueryZoneInfoRes = value; } }
-		public OnGuildCampionQueryRankInfoRes OnGuildCampionQueryRankInfoRes { set { onGC_GuildCampionQueryRankInfoRes = value; } }
-		public OnGuildCampionQueryInfoRes OnGuildCampionQueryInfoRes { set { onGC_GuildCampionQueryInfoRes = value; } }
-		public OnGuildCampionQueryDungeonInfoRes OnGuildCampionQueryDungeonInfoRes { set { onGC_GuildCampionQueryDungeonInfoRes = value; } }
-		public OnGuildCampionQueryDepotRes OnGuildCampionQueryDepotRes { set { onGC_GuildCampionQueryDepotRes = value; } }
-		public OnGuildCampionQueryDepotRecordsRes OnGuildCampionQueryDepotRecordsRes { set { onGC_GuildCampionQueryDepotRecordsRes = value; } }
-		public OnGuildCampionCombatRes OnGuildCampionCombatRes { set { onGC_GuildCampionCombatRes = value; } }
-		public OnGuildCampionAllocRes OnGuildCampionAllocRes { set { onGC_GuildCampionAllocRes = value; } }
+		public OnGuildCampionQueryAllocPlayerListRes OnGuildCampionQueryAllocPlayerListRes { get { return onGC_GuildCampionQueryAllocPlayerListRes; } set { onGC_GuildCampionQueryAllocPlayerListRes = value; } }
+		public OnGuildCampionResetRes OnGuildCampionResetRes { get { return onGC_GuildCampionResetRes; } set { onGC_GuildCampionResetRes = value; } }
+		public OnGuildCampionQueryZoneInfoRes OnGuildCampionQueryZoneInfoRes { get { return onGC_GuildCampionQueryZoneInfoRes; } set { onGC_GuildCampionQueryZoneInfoRes = value; } }
+		public OnGuildCampionQueryRankInfoRes OnGuildCampionQueryRankInfoRes { get { return onGC_GuildCampionQueryRankInfoRes; } set { onGC_GuildCampionQueryRankInfoRes = value; } }
+		public OnGuildCampionQueryInfoRes OnGuildCampionQueryInfoRes { get { return onGC_GuildCampionQueryInfoRes; } set { onGC_GuildCampionQueryInfoRes = value; } }
+		public OnGuildCampionQueryDungeonInfoRes OnGuildCampionQueryDungeonInfoRes { get { return onGC_GuildCampionQueryDungeonInfoRes; } set { onGC_GuildCampionQueryDungeonInfoRes = value; } }
+		public OnGuildCampionQueryDepotRes OnGuildCampionQueryDepotRes { get { return onGC_GuildCampionQueryDepotRes; } set { onGC_GuildCampionQueryDepotRes = value; } }
+		public OnGuildCampionQueryDepotRecordsRes OnGuildCampionQueryDepotRecordsRes { get { return onGC_GuildCampionQueryDepotRecordsRes; } set { onGC_GuildCampionQueryDepotRecordsRes = value; } }
+		public OnGuildCampionCombatRes OnGuildCampionCombatRes { get { return onGC_GuildCampionCombatRes; } set { onGC_GuildCampionCombatRes = value; } }
+		public OnGuildCampionAllocRes OnGuildCampionAllocRes { get { return onGC_GuildCampionAllocRes; } set { onGC_GuildCampionAllocRes = value; } }
 
-		public OnGuildWarResultNotifyRes OnGuildWarResultNotifyRes { set { OnFC_GuildWarResultNotifyRes = value; } }
-		public OnGuildNewsNotifyRes OnGuildNewsNotifyRes { set { OnFC_GuildNewsNotifyRes = value; } }
-		public OnGuildOccupyDefendPosResultNotifyRes OnGuildOccupyDefendPosResultNotifyRes {set {onFC_GuildOccupyDefendPosResultNotifyRes = value;} }
-		public OnGuildTaskRefreshNotifyRes OnGuildTaskRefreshNotifyRes { set { onFC_GuildTaskRefreshNotifyRes = value; } }
-		public OnGuildBuildingLevelUpNotifyRes OnGuildBuildingLevelUpNotifyRes { set { onFC_GuildBuildingLevelUpNotifyRes = value; } }
-		public OnGuildOccupyDefendPosRes OnGuildOccupyDefendPosRes { set{ onFC_GuildOccupyDefendPosRes = value; } }
-		public OnGuildQueryCombatListRes OnGuildQueryCombatListRes { set { onFC_GuildQueryCombatListRes = value; } }
-		public OnGuildQueryDefendInfosRes OnGuildQueryDefendInfosRes { set { onFC_GuildQueryDefendInfosRes = value; } }
-		public OnGuildRaiseAttackRes OnGuildRaiseAttackRes { set { onFC_GuildRaiseAttackRes = value; } }
-		public OnGuildSetDefenderRes OnGuildSetDefenderRes { set { onFC_GuildSetDefenderRes = value; } }
-		public OnGuildSetInvinceTimeRes OnGuildSetInvinceTimeRes { set { onFC_GuildSetInvinceTimeRes = value; } }
-		public OnGuildDistributeGuildMoneyRes OnGuildDistributeGuildMoneyRes { set { OnFC_GuildDistributeGuildMoneyRes = value; } }
-		public OnGuildQueryRoleCountRes OnGuildQueryRoleCountRes { set { OnFC_GuildQueryRoleCountRes = value; } }
-		public OnGuildQueryTotalMoneyRes OnGuildQueryTotalMoneyRes { set { OnFC_GuildQueryTotalMoneyRes = value; } }
-		public OnGuildSetLastViewInsideAnnouncementTimeRes OnGuildSetLastViewInsideAnnouncementTimeRes { set { OnFC_GuildSetLastViewInsideAnnouncementTimeRes = value; } }
-		public OnGuildSetAnnouncementRes OnGuildSetAnnouncementRes { set { OnFC_GuildSetAnnouncementRes = value; } }
-		public OnGuildSetIconRes OnGuildSetIconRes { set { OnFC_GuildSetIconRes = value; } }
-		public OnGuildDoTaskRes OnGuildDoTaskRes { set { OnFC_GuildDoTaskRes = value; } }
-		public OnGuildQueryApplyListRes OnGuildQueryApplyListRes { set {OnFC_GuildQueryApplyListRes = value; } }
-		public OnGuildGetTaskRefreshRes OnGuildGetTaskRefreshRes { set { OnFC_GuildGetTaskRefreshRes = value; } }
-		public OnGuildKickPlayerRes OnGuildKickPlayerRes { set { OnFC_GuildKickPlayerRes = value; } }
-		public OnGuildSetPlayerRoleRes OnGuildSetPlayerRoleRes { set { OnFC_GuildSetPlayerRoleRes = value; } }
-		public OnGuildQueryPlayerListRes OnGuildQueryPlayerListRes { set { OnFC_GuildQueryPlayerListRes = value; } }
-		public OnGuildRefreshTaskRes OnGuildRefreshTaskRes { set { OnFC_GuildRefreshTaskRes = value; } }
-		public OnGuildQueryTaskListRes OnGuildQueryTaskListRes { set { OnFC_GuildQueryTaskListRes = value; } }
-		public OnGuildBuildingLevelUpRes OnGuildBuildingLevelUpRes { set { OnFC_GuildBuildingLevelUpRes = value; } }
-		public OnGuildApplyRes OnGuildApplyRes { set{ OnFC_GuildApplyRes = value; } }
-		public OnGuildCreateRes OnGuildCreateRes { set { OnFC_GuildCreateRes = value; } }
-		public OnGuildInviteRes OnGuildInviteRes { set { OnFC_GuildInviteRes = value; } }
-		public OnGuildQueryGuildListRes OnGuildQueryGuildListRes { set { OnFC_GuildQueryGuildListRes = value; } }
-		public OnGuildQueryMyGuildRes OnGuildQueryMyGuildRes { set { OnFC_GuildQueryMyGuildRes = value; } }
-		public OnGuildQueryRankListRes OnGuildQueryRankListRes { set { OnFC_GuildQueryRankListRes = value; } }
-		public OnGuildQuitRes OnGuildQuitRes { set { OnFC_GuildQuitRes = value; } }
-		public OnGuildReviewApplyRes OnGuildReviewApplyRes { set { OnFC_GuildReviewApplyRes = value; } }
-		public OnGuildReviewInviteRes OnGuildReviewInviteRes { set { OnFC_GuildReviewInviteRes = value; } }
-		public OnGuildGuildPlayerInfoNotifyRes OnGuildGuildPlayerInfoNotifyRes { set { OnFC_GuildGuildPlayerInfoNotifyRes = value; } }
-		public OnGuildFlexibleInfoNotifyRes OnGuildFlexibleInfoNotifyRes { set { OnFC_GuildFlexibleInfoNotifyRes = value; } }
-		public OnGuildQueryGuildRecordRes OnGuildQueryGuildRecordRes { set { OnFC_GuildQueryGuildRecordRes = value; } }
+		public OnGuildWarResultNotifyRes OnGuildWarResultNotifyRes { get { return OnFC_GuildWarResultNotifyRes; } set { OnFC_GuildWarResultNotifyRes = value; } }
+		public OnGuildNewsNotifyRes OnGuildNewsNotifyRes { get { return OnFC_GuildNewsNotifyRes; } set { OnFC_GuildNewsNotifyRes = value; } }
+		public OnGuildOccupyDefendPosResultNotifyRes OnGuildOccupyDefendPosResultNotifyRes { get { return onFC_GuildOccupyDefendPosResultNotifyRes; } set { onFC_GuildOccupyDefendPosResultNotifyRes = value; } }
+		public OnGuildTaskRefreshNotifyRes OnGuildTaskRefreshNotifyRes { get { return onFC_GuildTaskRefreshNotifyRes; } set { onFC_GuildTaskRefreshNotifyRes = value; } }
+		public OnGuildBuildingLevelUpNotifyRes OnGuildBuildingLevelUpNotifyRes { get { return onFC_GuildBuildingLevelUpNotifyRes; } set { onFC_GuildBuildingLevelUpNotifyRes = value; } }
+		public OnGuildOccupyDefendPosRes OnGuildOccupyDefendPosRes { get { return onFC_GuildOccupyDefendPosRes; } set { onFC_GuildOccupyDefendPosRes = value; } }
+		public OnGuildQueryCombatListRes OnGuildQueryCombatListRes { get { return onFC_GuildQueryCombatListRes; } set { onFC_GuildQueryCombatListRes = value; } }
+		public OnGuildQueryDefendInfosRes OnGuildQueryDefendInfosRes { get { return onFC_GuildQueryDefendInfosRes; } set { onFC_GuildQueryDefendInfosRes = value; } }
+		public OnGuildRaiseAttackRes OnGuildRaiseAttackRes { get { return onFC_GuildRaiseAttackRes; } set { onFC_GuildRaiseAttackRes = value; } }
+		public OnGuildSetDefenderRes OnGuildSetDefenderRes { get { return onFC_GuildSetDefenderRes; } set { onFC_GuildSetDefenderRes = value; } }
+		public OnGuildSetInvinceTimeRes OnGuildSetInvinceTimeRes { get { return onFC_GuildSetInvinceTimeRes; } set { onFC_GuildSetInvinceTimeRes = value; } }
+		public OnGuildDistributeGuildMoneyRes OnGuildDistributeGuildMoneyRes { get { return OnFC_GuildDistributeGuildMoneyRes; } set { OnFC_GuildDistributeGuildMoneyRes = value; } }
+		public OnGuildQueryRoleCountRes OnGuildQueryRoleCountRes { get { return OnFC_GuildQueryRoleCountRes; } set { OnFC_GuildQueryRoleCountRes = value; } }
+		public OnGuildQueryTotalMoneyRes OnGuildQueryTotalMoneyRes { get { return OnFC_GuildQueryTotalMoneyRes; } set { OnFC_GuildQueryTotalMoneyRes = value; } }
+		public OnGuildSetLastViewInsideAnnouncementTimeRes OnGuildSetLastViewInsideAnnouncementTimeRes { get { return OnFC_GuildSetLastViewInsideAnnouncementTimeRes; } set { OnFC_GuildSetLastViewInsideAnnouncementTimeRes = value; } }
+		public OnGuildSetAnnouncementRes OnGuildSetAnnouncementRes { get { return OnFC_GuildSetAnnouncementRes; } set { OnFC_GuildSetAnnouncementRes = value; } }
+		public OnGuildSetIconRes OnGuildSetIconRes { get { return OnFC_GuildSetIconRes; } set { OnFC_GuildSetIconRes = value; } }
+		public OnGuildDoTaskRes OnGuildDoTaskRes { get { return OnFC_GuildDoTaskRes; } set { OnFC_GuildDoTaskRes = value; } }
+		public OnGuildQueryApplyListRes OnGuildQueryApplyListRes { get { return OnFC_GuildQueryApplyListRes; } set { OnFC_GuildQueryApplyListRes = value; } }
+		public OnGuildGetTaskRefreshRes OnGuildGetTaskRefreshRes { get { return OnFC_GuildGetTaskRefreshRes; } set { OnFC_GuildGetTaskRefreshRes = value; } }
+		public OnGuildKickPlayerRes OnGuildKickPlayerRes { get { return OnFC_GuildKickPlayerRes; } set { OnFC_GuildKickPlayerRes = value; } }
+		public OnGuildSetPlayerRoleRes OnGuildSetPlayerRoleRes { get { return OnFC_GuildSetPlayerRoleRes; } set { OnFC_GuildSetPlayerRoleRes = value; } }
+		public OnGuildQueryPlayerListRes OnGuildQueryPlayerListRes { get { return OnFC_GuildQueryPlayerListRes; } set { OnFC_GuildQueryPlayerListRes = value; } }
+		public OnGuildRefreshTaskRes OnGuildRefreshTaskRes { get { return OnFC_GuildRefreshTaskRes; } set { OnFC_GuildRefreshTaskRes = value; } }
+		public OnGuildQueryTaskListRes OnGuildQueryTaskListRes { get { return OnFC_GuildQueryTaskListRes; } set { OnFC_GuildQueryTaskListRes = value; } }
+		public OnGuildBuildingLevelUpRes OnGuildBuildingLevelUpRes { get { return OnFC_GuildBuildingLevelUpRes; } set { OnFC_GuildBuildingLevelUpRes = value; } }
+		public OnGuildApplyRes OnGuildApplyRes { get { return OnFC_GuildApplyRes; } set { OnFC_GuildApplyRes = value; } }
+		public OnGuildCreateRes OnGuildCreateRes { get { return OnFC_GuildCreateRes; } set { OnFC_GuildCreateRes = value; } }
+		public OnGuildInviteRes OnGuildInviteRes { get { return OnFC_GuildInviteRes; } set { OnFC_GuildInviteRes = value; } }
+		public OnGuildQueryGuildListRes OnGuildQueryGuildListRes { get { return OnFC_GuildQueryGuildListRes; } set { OnFC_GuildQueryGuildListRes = value; } }
+		public OnGuildQueryMyGuildRes OnGuildQueryMyGuildRes { get { return OnFC_GuildQueryMyGuildRes; } set { OnFC_GuildQueryMyGuildRes = value; } }
+		public OnGuildQueryRankListRes OnGuildQueryRankListRes { get { return OnFC_GuildQueryRankListRes; } set { OnFC_GuildQueryRankListRes = value; } }
+		public OnGuildQuitRes OnGuildQuitRes { get { return OnFC_GuildQuitRes; } set { OnFC_GuildQuitRes = value; } }
+		public OnGuildReviewApplyRes OnGuildReviewApplyRes { get { return OnFC_GuildReviewApplyRes; } set { OnFC_GuildReviewApplyRes = value; } }
+		public OnGuildReviewInviteRes OnGuildReviewInviteRes { get { return OnFC_GuildReviewInviteRes; } set { OnFC_GuildReviewInviteRes = value; } }
+		public OnGuildGuildPlayerInfoNotifyRes OnGuildGuildPlayerInfoNotifyRes { get { return OnFC_GuildGuildPlayerInfoNotifyRes; } set { OnFC_GuildGuildPlayerInfoNotifyRes = value; } }
+		public OnGuildFlexibleInfoNotifyRes OnGuildFlexibleInfoNotifyRes { get { return OnFC_GuildFlexibleInfoNotifyRes; } set { OnFC_GuildFlexibleInfoNotifyRes = value; } }
+		public OnGuildQueryGuildRecordRes OnGuildQueryGuildRecordRes { get { return OnFC_GuildQueryGuildRecordRes; } set { OnFC_GuildQueryGuildRecordRes = value; } }
 
-		public OnGuildQueryAttackDefendPositionInfoRes OnGuildQueryAttackDefendPositionInfoRes { set { OnFC_GuildQueryAttackDefendPositionInfoRes = value; } }
-		public OnGuildRaiseKickMaster OnGuildRaiseKickMaster { set { OnFC_GuildRaiseKickMaster = value; } }
-		public OnGuildChooseKickMaster OnGuildChooseKickMaster { set { OnFC_GuildChooseKickMaster = value; } }
+		public OnGuildQueryAttackDefendPositionInfoRes OnGuildQueryAttackDefendPositionInfoRes { get { return OnFC_GuildQueryAttackDefendPositionInfoRes; } set { OnFC_GuildQueryAttackDefendPositionInfoRes = value; } }
+		public OnGuildRaiseKickMaster OnGuildRaiseKickMaster { get { return OnFC_GuildRaiseKickMaster; } set { OnFC_GuildRaiseKickMaster = value; } }
+		public OnGuildChooseKickMaster OnGuildChooseKickMaster { get { return OnFC_GuildChooseKickMaster; } set { OnFC_GuildChooseKickMaster = value; } }
 
 		/// <summary>
 		/// Each call replaces every guild handler with a new instance. It does not touch the
@@ -279,105 +280,109 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public void Init_Guild()
 		{
-			cf_GuildApplyHandler = new CF_GuildApplyHandler();
+			cf_GuildApplyHandler = new CF_GuildApplyHandler(this, transmitter);
 
-			cf_GuildCreateHandler = new CF_GuildCreateHandler();
+			cf_GuildCreateHandler = new CF_GuildCreateHandler(this, transmitter);
 
-			cf_GuildInviteHandler = new CF_GuildInviteHandler();
+			cf_GuildInviteHandler = new CF_GuildInviteHandler(this, transmitter);
 
-			cf_GuildQueryGuildListHandler = new CF_GuildQueryGuildListHandler();
+			cf_GuildQueryGuildListHandler = new CF_GuildQueryGuildListHandler(this, transmitter);
 
-			cf_GuildQueryMyGuildHandler = new CF_GuildQueryMyGuildHandler();
+			cf_GuildQueryMyGuildHandler = new CF_GuildQueryMyGuildHandler(this, transmitter);
 
-			cf_GuildQueryRankListHandler = new CF_GuildQueryRankListHandler();
+			cf_GuildQueryRankListHandler = new CF_GuildQueryRankListHandler(this, transmitter);
 
-			cf_GuildQuitHandler = new CF_GuildQuitHandler();
+			cf_GuildQuitHandler = new CF_GuildQuitHandler(this, transmitter);
 
-			cf_GuildReviewApplyHandler = new CF_GuildReviewApplyHandler();
+			cf_GuildReviewApplyHandler = new CF_GuildReviewApplyHandler(this, transmitter);
 
-			cf_GuildReviewInviteHandler = new CF_GuildReviewInviteHandler();
+			cf_GuildReviewInviteHandler = new CF_GuildReviewInviteHandler(this, transmitter);
 
-			cf_GuildBuildingLevelUpHandler = new CF_GuildBuildingLevelUpHandler();
+			cf_GuildBuildingLevelUpHandler = new CF_GuildBuildingLevelUpHandler(this, transmitter);
 
-			cf_GuildQueryTaskListHandler = new CF_GuildQueryTaskListHandler();
+			cf_GuildQueryTaskListHandler = new CF_GuildQueryTaskListHandler(this, transmitter);
 
-			cf_GuildRefreshTaskHandler = new CF_GuildRefreshTaskHandler();
+			cf_GuildRefreshTaskHandler = new CF_GuildRefreshTaskHandler(this, transmitter);
 
-			cf_GuildQueryPlayerListHandler = new CF_GuildQueryPlayerListHandler();
+			cf_GuildQueryPlayerListHandler = new CF_GuildQueryPlayerListHandler(this, transmitter);
 
-			cf_GuildSetPlayerRoleHandler = new CF_GuildSetPlayerRoleHandler();
+			cf_GuildSetPlayerRoleHandler = new CF_GuildSetPlayerRoleHandler(this, transmitter);
 
-			cf_GuildKickPlayerHandler = new CF_GuildKickPlayerHandler();
+			cf_GuildKickPlayerHandler = new CF_GuildKickPlayerHandler(this, transmitter);
 
-			cf_GuildGetTaskRefreshHandler = new CF_GuildGetTaskRefreshHandler();
+			cf_GuildGetTaskRefreshHandler = new CF_GuildGetTaskRefreshHandler(this, transmitter);
 
-			cf_GuildQueryApplyListHandler = new CF_GuildQueryApplyListHandler();
+			cf_GuildQueryApplyListHandler = new CF_GuildQueryApplyListHandler(this, transmitter);
 
-			cf_GuildDoTaskHandler = new CF_GuildDoTaskHandler();
+			cf_GuildDoTaskHandler = new CF_GuildDoTaskHandler(this, transmitter);
 
-			cf_GuildSetIconHandler = new CF_GuildSetIconHandler();
+			cf_GuildSetIconHandler = new CF_GuildSetIconHandler(this, transmitter);
 
-			cf_GuildSetAnnouncementHandler = new CF_GuildSetAnnouncementHandler();
+			cf_GuildSetAnnouncementHandler = new CF_GuildSetAnnouncementHandler(this, transmitter);
 
-			cf_GuildSetLastViewInsideAnnouncementTimeHandler = new CF_GuildSetLastViewInsideAnnouncementTimeHandler();
+			cf_GuildSetLastViewInsideAnnouncementTimeHandler = new CF_GuildSetLastViewInsideAnnouncementTimeHandler(this, transmitter);
 
-			cf_GuildQueryTotalMoneyHandler = new CF_GuildQueryTotalMoneyHandler();
+			cf_GuildQueryTotalMoneyHandler = new CF_GuildQueryTotalMoneyHandler(this, transmitter);
 
-			cf_GuildQueryRoleCountHandler = new CF_GuildQueryRoleCountHandler();
+			cf_GuildQueryRoleCountHandler = new CF_GuildQueryRoleCountHandler(this, transmitter);
 
-			cf_GuildDistributeGuildMoneyHandler = new CF_GuildDistributeGuildMoneyHandler();
+			cf_GuildDistributeGuildMoneyHandler = new CF_GuildDistributeGuildMoneyHandler(this, transmitter);
 
-			cf_GuildQueryGuildRecordHandler = new CF_GuildQueryGuildRecordHandler();
+			cf_GuildQueryGuildRecordHandler = new CF_GuildQueryGuildRecordHandler(this, transmitter);
 
-			cf_GuildOccupyDefendPosReqHandler = new CF_GuildOccupyDefendPosReqHandler();
+			cf_GuildOccupyDefendPosReqHandler = new CF_GuildOccupyDefendPosReqHandler(this, transmitter);
 
-			cf_GuildQueryCombatListReqHandler = new CF_GuildQueryCombatListReqHandler();
+			cf_GuildQueryCombatListReqHandler = new CF_GuildQueryCombatListReqHandler(this, transmitter);
 
-			cf_GuildQueryDefendInfosReqHandler = new CF_GuildQueryDefendInfosReqHandler();
+			cf_GuildQueryDefendInfosReqHandler = new CF_GuildQueryDefendInfosReqHandler(this, transmitter);
 
-			cf_GuildRaiseAttackReqHandler = new CF_GuildRaiseAttackReqHandler();
+			cf_GuildRaiseAttackReqHandler = new CF_GuildRaiseAttackReqHandler(this, transmitter);
 
-			cf_GuildSetDefenderReqHandler = new CF_GuildSetDefenderReqHandler();
+			cf_GuildSetDefenderReqHandler = new CF_GuildSetDefenderReqHandler(this, transmitter);
 
-			cf_GuildSetInvinceTimeReqHandler = new CF_GuildSetInvinceTimeReqHandler();
+			cf_GuildSetInvinceTimeReqHandler = new CF_GuildSetInvinceTimeReqHandler(this, transmitter);
 
 			// The notify handlers are created after the request handlers. Nothing here shows their
 			// order mattering.
-			fc_GuildNewsNotifyHandler = new FC_GuildNewsNotifyHandler();
+			fc_GuildNewsNotifyHandler = new FC_GuildNewsNotifyHandler(this);
 
-			fc_GuildBuildingLevelUpNotifyHandler = new FC_GuildBuildingLevelUpNotifyHandler();
+			fc_GuildBuildingLevelUpNotifyHandler = new FC_GuildBuildingLevelUpNotifyHandler(this);
 
-			fc_GuildOccupyDefendPosResultNotifyHandler = new FC_GuildOccupyDefendPosResultNotifyHandler();
+			fc_GuildOccupyDefendPosResultNotifyHandler = new FC_GuildOccupyDefendPosResultNotifyHandler(this);
 
-			fc_GuildTaskRefreshNotifyHandler = new FC_GuildTaskRefreshNotifyHandler();
+			fc_GuildTaskRefreshNotifyHandler = new FC_GuildTaskRefreshNotifyHandler(this);
 
-			fc_GuildWarResultNotifyHandler = new FC_GuildWarResultNotifyHandler();
+			fc_GuildWarResultNotifyHandler = new FC_GuildWarResultNotifyHandler(this);
 
-			cf_GuildQueryAttackDefendPositionInfoReqHandler = new CF_GuildQueryAttackDefendPositionInfoReqHandler();
+			fc_GuildFlexibleInfoNotifyHandler = new FC_GuildFlexibleInfoNotifyHandler(this);
 
-			cf_GuildRaiseKickMasterHandler = new CF_GuildRaiseKickMasterHandler();
+			fc_GuildPlayerInfoNotifyHandler = new FC_GuildPlayerInfoNotifyHandler(this);
 
-			cf_GuildChooseKickMasterHandler = new CF_GuildChooseKickMasterHandler();
+			cf_GuildQueryAttackDefendPositionInfoReqHandler = new CF_GuildQueryAttackDefendPositionInfoReqHandler(this, transmitter);
 
-			cg_GuildCampionAllocReqHandler= new CG_GuildCampionAllocReqHandler();
+			cf_GuildRaiseKickMasterHandler = new CF_GuildRaiseKickMasterHandler(this, transmitter);
 
-			cg_GuildCampionCombatReqHandler = new CG_GuildCampionCombatReqHandler();
+			cf_GuildChooseKickMasterHandler = new CF_GuildChooseKickMasterHandler(this, transmitter);
 
-			cg_GuildCampionQueryAllocPlayerListReqHandler = new CG_GuildCampionQueryAllocPlayerListReqHandler();
+			cg_GuildCampionAllocReqHandler= new CG_GuildCampionAllocReqHandler(this, transmitter);
 
-			cg_GuildCampionQueryDepotRecordsReqHandler = new CG_GuildCampionQueryDepotRecordsReqHandler();
+			cg_GuildCampionCombatReqHandler = new CG_GuildCampionCombatReqHandler(this, transmitter);
 
-			cg_GuildCampionQueryDepotReqHandler = new CG_GuildCampionQueryDepotReqHandler();
+			cg_GuildCampionQueryAllocPlayerListReqHandler = new CG_GuildCampionQueryAllocPlayerListReqHandler(this, transmitter);
 
-			cg_GuildCampionQueryDungeonInfoReqHandler = new CG_GuildCampionQueryDungeonInfoReqHandler();
+			cg_GuildCampionQueryDepotRecordsReqHandler = new CG_GuildCampionQueryDepotRecordsReqHandler(this, transmitter);
 
-			cg_GuildCampionQueryInfoReqHandler = new CG_GuildCampionQueryInfoReqHandler();
+			cg_GuildCampionQueryDepotReqHandler = new CG_GuildCampionQueryDepotReqHandler(this, transmitter);
 
-			cg_GuildCampionQueryRankInfoReqHandler = new CG_GuildCampionQueryRankInfoReqHandler();
+			cg_GuildCampionQueryDungeonInfoReqHandler = new CG_GuildCampionQueryDungeonInfoReqHandler(this, transmitter);
 
-			cg_GuildCampionQueryZoneInfoReqHandler = new CG_GuildCampionQueryZoneInfoReqHandler();
+			cg_GuildCampionQueryInfoReqHandler = new CG_GuildCampionQueryInfoReqHandler(this, transmitter);
 
-			cg_GuildCampionResetReqHandler = new CG_GuildCampionResetReqHandler();
+			cg_GuildCampionQueryRankInfoReqHandler = new CG_GuildCampionQueryRankInfoReqHandler(this, transmitter);
+
+			cg_GuildCampionQueryZoneInfoReqHandler = new CG_GuildCampionQueryZoneInfoReqHandler(this, transmitter);
+
+			cg_GuildCampionResetReqHandler = new CG_GuildCampionResetReqHandler(this, transmitter);
 		}
 		#endregion Part#Guild
 
@@ -387,11 +392,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnIntegrationWelfarePick OnIntegrationWelfarePickRes = null;
 
-		public OnIntegrationWelfarePick OnIntegrationWelfarePick { set { OnIntegrationWelfarePickRes = value; } }
+		public OnIntegrationWelfarePick OnIntegrationWelfarePick { get { return OnIntegrationWelfarePickRes; } set { OnIntegrationWelfarePickRes = value; } }
 
 		public void Init_IntegrationWelfare()
 		{
-			cg_IntegrationWelfarePickHandler = new CG_IntegrationWelfarePickHandler();
+			cg_IntegrationWelfarePickHandler = new CG_IntegrationWelfarePickHandler(this, transmitter);
 		}
 		#endregion Part#IntegrationWelfare
 
@@ -401,11 +406,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnQueryRageAchievementInfo OnQueryRageAchievementInfoRes = null;
 
-		public OnQueryRageAchievementInfo OnQueryRageAchievementInfo { set { OnQueryRageAchievementInfoRes = value; } }
+		public OnQueryRageAchievementInfo OnQueryRageAchievementInfo { get { return OnQueryRageAchievementInfoRes; } set { OnQueryRageAchievementInfoRes = value; } }
 
 		public void Init_Rage()
 		{
-			cg_QueryRageAchievementInfoReqHandler = new CG_QueryRageAchievementInfoReqHandler();
+			cg_QueryRageAchievementInfoReqHandler = new CG_QueryRageAchievementInfoReqHandler(this, transmitter);
 		}
 		#endregion Part#Rage
 
@@ -420,17 +425,17 @@ namespace WeldaNix.ClientHelper
 		private OnKongMingLampAnswer OnGC_KongMingLampAnswerRes = null;
 		private OnKongMingLampFetch OnGC_KongMingLampFetchRes = null;
 
-		public OnKongMingLampQuery OnKongMingLampQuery { set { OnGC_KongMingLampQueryRes = value; } }
-		public OnKongMingLampAnswer OnKongMingLampAnswer { set { OnGC_KongMingLampAnswerRes = value; } }
-		public OnKongMingLampFetch OnKongMingLampFetch { set { OnGC_KongMingLampFetchRes = value; } }
+		public OnKongMingLampQuery OnKongMingLampQuery { get { return OnGC_KongMingLampQueryRes; } set { OnGC_KongMingLampQueryRes = value; } }
+		public OnKongMingLampAnswer OnKongMingLampAnswer { get { return OnGC_KongMingLampAnswerRes; } set { OnGC_KongMingLampAnswerRes = value; } }
+		public OnKongMingLampFetch OnKongMingLampFetch { get { return OnGC_KongMingLampFetchRes; } set { OnGC_KongMingLampFetchRes = value; } }
 
 		public void Init_KongMingLamp()
 		{
-			cg_KongMingLampQueryReqHandler = new CG_KongMingLampQueryReqHandler();
+			cg_KongMingLampQueryReqHandler = new CG_KongMingLampQueryReqHandler(this, transmitter);
 
-			cg_KongMingLampAnswerReqHandler = new CG_KongMingLampAnswerReqHandler();
+			cg_KongMingLampAnswerReqHandler = new CG_KongMingLampAnswerReqHandler(this, transmitter);
 
-			cg_KongMingLampFetchReqHandler = new CG_KongMingLampFetchReqHandler();
+			cg_KongMingLampFetchReqHandler = new CG_KongMingLampFetchReqHandler(this, transmitter);
 		}
 
 		#endregion Part#KongMingLamp
@@ -441,11 +446,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnQueryHandBook onGC_QueryHandBookRes = null;
 
-		public OnQueryHandBook OnQueryHandBook { set { onGC_QueryHandBookRes = value; } }
+		public OnQueryHandBook OnQueryHandBook { get { return onGC_QueryHandBookRes; } set { onGC_QueryHandBookRes = value; } }
 
 		public void Init_HandBook()
 		{
-			cg_QueryHandBookReqHandler = new CG_QueryHandBookReqHandler();
+			cg_QueryHandBookReqHandler = new CG_QueryHandBookReqHandler(this, transmitter);
 		}
 		#endregion Part#HandBook
 
@@ -459,14 +464,14 @@ namespace WeldaNix.ClientHelper
 		private OnChangeMeridian OnGC_ChangeMeridian = null;
 		private OnSaveMeridian OnGC_SaveMeridian = null;
 
-		public OnChangeMeridian OnChangeMeridian { set { OnGC_ChangeMeridian = value; } }
-		public OnSaveMeridian OnSaveMeridian { set { OnGC_SaveMeridian = value; } }
+		public OnChangeMeridian OnChangeMeridian { get { return OnGC_ChangeMeridian; } set { OnGC_ChangeMeridian = value; } }
+		public OnSaveMeridian OnSaveMeridian { get { return OnGC_SaveMeridian; } set { OnGC_SaveMeridian = value; } }
 
 		public void Init_Meridian()
 		{
-			cg_ChangeMeridianReqHandler = new CG_ChangeMeridianReqHandler();
+			cg_ChangeMeridianReqHandler = new CG_ChangeMeridianReqHandler(this, transmitter);
 
-			cg_SaveMeridianReqHandler = new CG_SaveMeridianReqHandler();
+			cg_SaveMeridianReqHandler = new CG_SaveMeridianReqHandler(this, transmitter);
 		}
 
 		#endregion Part#Meridian
@@ -479,14 +484,14 @@ namespace WeldaNix.ClientHelper
 		private OnSpiritChange onGC_SpiritChangeRes = null;
 		private OnSpiritEat onGC_SpiritEatRes = null;
 
-		public OnSpiritChange OnSpiritChange { set { onGC_SpiritChangeRes = value; } }
-		public OnSpiritEat OnSpiritEat { set { onGC_SpiritEatRes = value; } }
+		public OnSpiritChange OnSpiritChange { get { return onGC_SpiritChangeRes; } set { onGC_SpiritChangeRes = value; } }
+		public OnSpiritEat OnSpiritEat { get { return onGC_SpiritEatRes; } set { onGC_SpiritEatRes = value; } }
 
 		public void Init_Spirit()
 		{
-			cg_SpiritChangeReqHandler = new CG_SpiritChangeReqHandler();
+			cg_SpiritChangeReqHandler = new CG_SpiritChangeReqHandler(this, transmitter);
 
-			cg_SpiritEatReqHandler = new CG_SpiritEatReqHandler();
+			cg_SpiritEatReqHandler = new CG_SpiritEatReqHandler(this, transmitter);
 		}
 		#endregion Part#Spirit
 
@@ -499,17 +504,14 @@ namespace WeldaNix.ClientHelper
 		private OnQueryPlayerName OnFC_QueryPlayerNameRes = null;
 		private OnQueryPlayerAvatar OnFC_QueryPlayerAvatarRes = null;
 
-		public OnQueryPlayerName OnQueryPlayerName { set { OnFC_QueryPlayerNameRes = value; } }
-		/// <summary>
-		/// Getter only, so this callback cannot be assigned through the property.
-		/// </summary>
-		public OnQueryPlayerAvatar OnQueryPlayerAvatar { get { return OnFC_QueryPlayerAvatarRes; } }
+		public OnQueryPlayerName OnQueryPlayerName { get { return OnFC_QueryPlayerNameRes; } set { OnFC_QueryPlayerNameRes = value; } }
+		public OnQueryPlayerAvatar OnQueryPlayerAvatar { get { return OnFC_QueryPlayerAvatarRes; } set { OnFC_QueryPlayerAvatarRes = value; } }
 
 		public void Init_Query()
 		{
-			cf_QueryPlayerNameReqHandler = new CF_QueryPlayerNameReqHandler();
+			cf_QueryPlayerNameReqHandler = new CF_QueryPlayerNameReqHandler(this, transmitter);
 
-			cf_QueryPlayerAvatarReqHandler = new CF_QueryPlayerAvatarReqHandler();
+			cf_QueryPlayerAvatarReqHandler = new CF_QueryPlayerAvatarReqHandler(this, transmitter);
 		}
 
 		#endregion Part#Query
@@ -520,11 +522,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnConfigChangedIgnore onConfigChangedIgnore = null;
 
-		public OnConfigChangedIgnore OnConfigChangedIgnore { set { onConfigChangedIgnore = value; } }
+		public OnConfigChangedIgnore OnConfigChangedIgnore { get { return onConfigChangedIgnore; } set { onConfigChangedIgnore = value; } }
 
 		public void Init_ConfigChangedIgnore()
 		{
-			cg_ConfigChangedIgnoreReqHandler = new CG_ConfigChangedIgnoreReqHandler();
+			cg_ConfigChangedIgnoreReqHandler = new CG_ConfigChangedIgnoreReqHandler(this, transmitter);
 		}
 		#endregion Part#ConfigChangedIgnore
 
@@ -536,14 +538,14 @@ namespace WeldaNix.ClientHelper
 		private OnTavernQuery OnGC_TavernQueryRes = null;
 		private OnTavernBuy OnGC_TavernBuyRes = null;
 
-		public OnTavernQuery OnTavernQuery { set { OnGC_TavernQueryRes = value; } }
-		public OnTavernBuy OnTavernBuy { set { OnGC_TavernBuyRes = value; } }
+		public OnTavernQuery OnTavernQuery { get { return OnGC_TavernQueryRes; } set { OnGC_TavernQueryRes = value; } }
+		public OnTavernBuy OnTavernBuy { get { return OnGC_TavernBuyRes; } set { OnGC_TavernBuyRes = value; } }
 
 		public void Init_Tavern()
 		{
-			cg_TavernQueryReqHandler = new CG_TavernQueryReqHandler();
+			cg_TavernQueryReqHandler = new CG_TavernQueryReqHandler(this, transmitter);
 
-			cg_TavernBuyReqHandler = new CG_TavernBuyReqHandler();
+			cg_TavernBuyReqHandler = new CG_TavernBuyReqHandler(this, transmitter);
 		}
 		#endregion Part#Tavern
 
@@ -553,11 +555,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnQueryRankInfo onFC_QueryRankInfoRes = null;
 
-		public OnQueryRankInfo OnQueryRankInfo { set { onFC_QueryRankInfoRes = value; } }
+		public OnQueryRankInfo OnQueryRankInfo { get { return onFC_QueryRankInfoRes; } set { onFC_QueryRankInfoRes = value; } }
 
 		public void Init_Rank()
 		{
-			cf_QueryRankInfoReqHandler = new CF_QueryRankInfoReqHandler();
+			cf_QueryRankInfoReqHandler = new CF_QueryRankInfoReqHandler(this, transmitter);
 		}
 		#endregion Part#Rank
 
@@ -580,30 +582,26 @@ namespace WeldaNix.ClientHelper
 		private OnDownshelf OnFC_DownshelfRes = null;
 		private OnQueryConsignmentList OnFC_QueryConsignmentListRes = null;
 		private OnQuerySelfConsignment OnFC_QuerySelfConsignmentRes = null;
-		/// <summary>
-		/// All six exchange callbacks are getter-only, so callers cannot assign them through these
-		/// properties.
-		/// </summary>
-		public OnQueryAvatarList OnQueryAvatarList { get { return OnFC_QueryAvatarListRes; } }
-		public OnBuyConsignment OnBuyConsignment { get { return OnFC_BuyConsignmentRes; } }
-		public OnConsignment OnConsignment { get { return OnFC_ConsignmentRes; } }
-		public OnDownshelf OnDownshelf { get { return OnFC_DownshelfRes; } }
-		public OnQueryConsignmentList OnQueryConsignmentList { get { return OnFC_QueryConsignmentListRes; } }
-		public OnQuerySelfConsignment OnQuerySelfConsignment { get { return OnFC_QuerySelfConsignmentRes; } }
+		public OnQueryAvatarList OnQueryAvatarList { get { return OnFC_QueryAvatarListRes; } set { OnFC_QueryAvatarListRes = value; } }
+		public OnBuyConsignment OnBuyConsignment { get { return OnFC_BuyConsignmentRes; } set { OnFC_BuyConsignmentRes = value; } }
+		public OnConsignment OnConsignment { get { return OnFC_ConsignmentRes; } set { OnFC_ConsignmentRes = value; } }
+		public OnDownshelf OnDownshelf { get { return OnFC_DownshelfRes; } set { OnFC_DownshelfRes = value; } }
+		public OnQueryConsignmentList OnQueryConsignmentList { get { return OnFC_QueryConsignmentListRes; } set { OnFC_QueryConsignmentListRes = value; } }
+		public OnQuerySelfConsignment OnQuerySelfConsignment { get { return OnFC_QuerySelfConsignmentRes; } set { OnFC_QuerySelfConsignmentRes = value; } }
 
 		public void Init_Exchange()
 		{
-			cf_BuyConsignmentReqHandler = new CF_BuyConsignmentReqHandler();
+			cf_BuyConsignmentReqHandler = new CF_BuyConsignmentReqHandler(this, transmitter);
 
-			cf_ConsignmentReqHandler = new CF_ConsignmentReqHandler();
+			cf_ConsignmentReqHandler = new CF_ConsignmentReqHandler(this, transmitter);
 
-			cf_DownshelfReqHandler = new CF_DownshelfReqHandler();
+			cf_DownshelfReqHandler = new CF_DownshelfReqHandler(this, transmitter);
 
-			cf_QueryAvatarListReqHandler = new CF_QueryAvatarListReqHandler();
+			cf_QueryAvatarListReqHandler = new CF_QueryAvatarListReqHandler(this, transmitter);
 
-			cf_QueryConsignmentListReqHandler = new CF_QueryConsignmentListReqHandler();
+			cf_QueryConsignmentListReqHandler = new CF_QueryConsignmentListReqHandler(this, transmitter);
 
-			cf_QuerySelfConsignmentReqHandler = new CF_QuerySelfConsignmentReqHandler();
+			cf_QuerySelfConsignmentReqHandler = new CF_QuerySelfConsignmentReqHandler(this, transmitter);
 		}
 		#endregion Part#Exchange
 
@@ -629,26 +627,26 @@ namespace WeldaNix.ClientHelper
 		private OnSixDoorsSync OnFC_SixDoorsSync = null;//Sync
 		private OnSixDoorsTimesSync OnFC_SixDoorsTimesSync = null;//Sync
 
-		public OnSixDoorsQuery OnSixDoorsQuery { set { OnFC_SixDoorsQuery = value; } }
-		public OnSixDoorsFetchReward OnSixDoorsFetchReward { set { OnFC_SixDoorsFetchReward = value; } }
-		public OnSixDoorsQueryRank OnSixDoorsQueryRank { set { OnFC_SixDoorsQueryRank = value; } }
-		public OnSixDoorsLeave OnSixDoorsLeave { set { OnFC_SixDoorsLeave = value; } }
+		public OnSixDoorsQuery OnSixDoorsQuery { get { return OnFC_SixDoorsQuery; } set { OnFC_SixDoorsQuery = value; } }
+		public OnSixDoorsFetchReward OnSixDoorsFetchReward { get { return OnFC_SixDoorsFetchReward; } set { OnFC_SixDoorsFetchReward = value; } }
+		public OnSixDoorsQueryRank OnSixDoorsQueryRank { get { return OnFC_SixDoorsQueryRank; } set { OnFC_SixDoorsQueryRank = value; } }
+		public OnSixDoorsLeave OnSixDoorsLeave { get { return OnFC_SixDoorsLeave; } set { OnFC_SixDoorsLeave = value; } }
 
-		public OnSixDoorsSync OnSixDoorsSync { set { OnFC_SixDoorsSync = value; } }
-		public OnSixDoorsTimesSync OnSixDoorsTimesSync { set { OnFC_SixDoorsTimesSync = value; } }
+		public OnSixDoorsSync OnSixDoorsSync { get { return OnFC_SixDoorsSync; } set { OnFC_SixDoorsSync = value; } }
+		public OnSixDoorsTimesSync OnSixDoorsTimesSync { get { return OnFC_SixDoorsTimesSync; } set { OnFC_SixDoorsTimesSync = value; } }
 		public void Init_SixDoors()
 		{
-			cf_SixDoorsQueryReqHandler = new CF_SixDoorsQueryReqHandler();
+			cf_SixDoorsQueryReqHandler = new CF_SixDoorsQueryReqHandler(this, transmitter);
 
-			cf_SixDoorsFetchRewardReqHandler = new CF_SixDoorsFetchRewardReqHandler();
+			cf_SixDoorsFetchRewardReqHandler = new CF_SixDoorsFetchRewardReqHandler(this, transmitter);
 
-			cf_SixDoorsQueryRankReqHandler = new CF_SixDoorsQueryRankReqHandler();
+			cf_SixDoorsQueryRankReqHandler = new CF_SixDoorsQueryRankReqHandler(this, transmitter);
 
-			cf_SixDoorsLeaveReqHandler = new CF_SixDoorsLeaveReqHandler();
+			cf_SixDoorsLeaveReqHandler = new CF_SixDoorsLeaveReqHandler(this, transmitter);
 
-			fc_SixDoorsSyncHandler = new FC_SixDoorsSyncHandler();
+			fc_SixDoorsSyncHandler = new FC_SixDoorsSyncHandler(this);
 
-			fc_SixDoorsTimesSyncHandler = new FC_SixDoorsTimesSyncHandler();
+			fc_SixDoorsTimesSyncHandler = new FC_SixDoorsTimesSyncHandler(this);
 		}
 		#endregion Part#SixDoors
 
@@ -658,11 +656,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnConfigChangedFS onConfigChangedFS = null;
 
-		public OnConfigChangedFS OnConfigChangedFS { set { onConfigChangedFS = value; } }
+		public OnConfigChangedFS OnConfigChangedFS { get { return onConfigChangedFS; } set { onConfigChangedFS = value; } }
 
 		public void Init_ConfigChangedFS()
 		{
-			cf_ConfigChangedNotifyReqHandler = new CF_ConfigChangedNotifyReqHandler();
+			cf_ConfigChangedNotifyReqHandler = new CF_ConfigChangedNotifyReqHandler(this, transmitter);
 		}
 		#endregion Part#ConfigChangedFS
 
@@ -699,44 +697,44 @@ namespace WeldaNix.ClientHelper
 		private OnMultiCombatQueryBattleData onMC_MultiCombatQueryBattleDataRes = null;
 		private OnMultiCombatRefresh onMC_MultiCombatRefreshRes = null;
 
-		public OnMultiCombatQueryPlayerData OnMultiCombatQueryPlayerData { set { onMC_MultiCombatQueryPlayerDataRes = value; } }
-		public OnMultiCombatQueryOrzData OnMultiCombatQueryOrzData { set { onMC_MultiCombatQueryOrzDataRes = value; } }
-		public OnMultiCombatQueryCombatInfo OnMultiCombatQueryCombatInfo { set { onMC_MultiCombatQueryCombatInfoRes = value; } }
-		public OnMultiCombatOrz OnMultiCombatOrz { set { onMC_MultiCombatOrzRes = value; } }
-		public OnMultiCombatQueryServerList OnMultiCombatQueryServerList { set { onMC_MultiCombatQueryServerListRes = value; } }
-		public OnMultiCombatQueryRankList OnMultiCombatQueryRankList { set { onMC_MultiCombatQueryRankListRes = value; } }
-		public OnMultiCombatEnter OnMultiCombatEnter { set { onMC_MultiCombatEnterRes = value; } }
-		public OnMultiCombatFetchTodayReward OnMultiCombatFetchTodayReward { set { onMC_MultiCombatFetchTodayRewardRes = value; } }
-		public OnMultiCombatBattle OnMultiCombatBattle { set { onMC_MultiCombatBattleRes = value; } }
-		public OnMultiCombatQueryBattleRecord OnMultiCombatQueryBattleRecord { set { OnMC_MultiCombatQueryBattleRecordRes = value; } }
-		public OnMultiCombatQueryBattleData OnMultiCombatQueryBattleData { set { onMC_MultiCombatQueryBattleDataRes = value; } }
-		public OnMultiCombatRefresh OnMultiCombatRefresh { set { onMC_MultiCombatRefreshRes = value; } }
+		public OnMultiCombatQueryPlayerData OnMultiCombatQueryPlayerData { get { return onMC_MultiCombatQueryPlayerDataRes; } set { onMC_MultiCombatQueryPlayerDataRes = value; } }
+		public OnMultiCombatQueryOrzData OnMultiCombatQueryOrzData { get { return onMC_MultiCombatQueryOrzDataRes; } set { onMC_MultiCombatQueryOrzDataRes = value; } }
+		public OnMultiCombatQueryCombatInfo OnMultiCombatQueryCombatInfo { get { return onMC_MultiCombatQueryCombatInfoRes; } set { onMC_MultiCombatQueryCombatInfoRes = value; } }
+		public OnMultiCombatOrz OnMultiCombatOrz { get { return onMC_MultiCombatOrzRes; } set { onMC_MultiCombatOrzRes = value; } }
+		public OnMultiCombatQueryServerList OnMultiCombatQueryServerList { get { return onMC_MultiCombatQueryServerListRes; } set { onMC_MultiCombatQueryServerListRes = value; } }
+		public OnMultiCombatQueryRankList OnMultiCombatQueryRankList { get { return onMC_MultiCombatQueryRankListRes; } set { onMC_MultiCombatQueryRankListRes = value; } }
+		public OnMultiCombatEnter OnMultiCombatEnter { get { return onMC_MultiCombatEnterRes; } set { onMC_MultiCombatEnterRes = value; } }
+		public OnMultiCombatFetchTodayReward OnMultiCombatFetchTodayReward { get { return onMC_MultiCombatFetchTodayRewardRes; } set { onMC_MultiCombatFetchTodayRewardRes = value; } }
+		public OnMultiCombatBattle OnMultiCombatBattle { get { return onMC_MultiCombatBattleRes; } set { onMC_MultiCombatBattleRes = value; } }
+		public OnMultiCombatQueryBattleRecord OnMultiCombatQueryBattleRecord { get { return OnMC_MultiCombatQueryBattleRecordRes; } set { OnMC_MultiCombatQueryBattleRecordRes = value; } }
+		public OnMultiCombatQueryBattleData OnMultiCombatQueryBattleData { get { return onMC_MultiCombatQueryBattleDataRes; } set { onMC_MultiCombatQueryBattleDataRes = value; } }
+		public OnMultiCombatRefresh OnMultiCombatRefresh { get { return onMC_MultiCombatRefreshRes; } set { onMC_MultiCombatRefreshRes = value; } }
 
 		public void Init_MultiCombat()
 		{
-			cm_MultiCombatQueryPlayerDataReqHandler = new CM_MultiCombatQueryPlayerDataReqHandler();
+			cm_MultiCombatQueryPlayerDataReqHandler = new CM_MultiCombatQueryPlayerDataReqHandler(this, transmitter);
 
-			cm_MultiCombatQueryOrzDataReqHandler = new CM_MultiCombatQueryOrzDataReqHandler();
+			cm_MultiCombatQueryOrzDataReqHandler = new CM_MultiCombatQueryOrzDataReqHandler(this, transmitter);
 
-			cm_MultiCombatQueryCombatInfoReqHandler = new CM_MultiCombatQueryCombatInfoReqHandler();
+			cm_MultiCombatQueryCombatInfoReqHandler = new CM_MultiCombatQueryCombatInfoReqHandler(this, transmitter);
 
-			cm_MultiCombatOrzReqhandler = new CM_MultiCombatOrzReqhandler();
+			cm_MultiCombatOrzReqhandler = new CM_MultiCombatOrzReqhandler(this, transmitter);
 
-			cm_MultiCombatQueryServerListReqHandler = new CM_MultiCombatQueryServerListReqHandler();
+			cm_MultiCombatQueryServerListReqHandler = new CM_MultiCombatQueryServerListReqHandler(this, transmitter);
 
-			cm_MultiCombatQueryRankListReqHandler = new CM_MultiCombatQueryRankListReqHandler();
+			cm_MultiCombatQueryRankListReqHandler = new CM_MultiCombatQueryRankListReqHandler(this, transmitter);
 
-			cm_MultiCombatEnterReqHandler = new CM_MultiCombatEnterReqHandler();
+			cm_MultiCombatEnterReqHandler = new CM_MultiCombatEnterReqHandler(this, transmitter);
 
-			cm_MultiCombatFetchTodayRewardReqHandler = new CM_MultiCombatFetchTodayRewardReqHandler();
+			cm_MultiCombatFetchTodayRewardReqHandler = new CM_MultiCombatFetchTodayRewardReqHandler(this, transmitter);
 
-			cg_MultiCombatBattleReqHandler = new CG_MultiCombatBattleReqHandler();
+			cg_MultiCombatBattleReqHandler = new CG_MultiCombatBattleReqHandler(this, transmitter);
 
-			cm_MultiCombatQueryBattleRecordReqHandler = new CM_MultiCombatQueryBattleRecordReqHandler();
+			cm_MultiCombatQueryBattleRecordReqHandler = new CM_MultiCombatQueryBattleRecordReqHandler(this, transmitter);
 
-			cm_MultiCombatQueryBattleDataReqHandler = new CM_MultiCombatQueryBattleDataReqHandler();
+			cm_MultiCombatQueryBattleDataReqHandler = new CM_MultiCombatQueryBattleDataReqHandler(this, transmitter);
 
-			cm_MultiCombatRefreshReqHandler = new CM_MultiCombatRefreshReqHandler();
+			cm_MultiCombatRefreshReqHandler = new CM_MultiCombatRefreshReqHandler(this, transmitter);
 		}
 
 		#endregion Part#MultiCombat
@@ -764,35 +762,35 @@ namespace WeldaNix.ClientHelper
 		private OnRemoveFriend OnFC_RemoveFriendRes = null;
 		private OnReceiveRefuseFriend OnFC_ReceiveRefuseFriendRes = null;
 
-		public OnAddFriend OnAddFriend { set { OnFC_AddFriendRes = value; } }
-		public OnAnswerFriend OnAnswerFriend { set { OnFC_AnswerFriendRes = value; } }
-		public OnDelFriend OnDelFriend { set { OnFC_DelFriendRes = value; } }
-		public OnInviteFriend OnInviteFriend { set { OnFC_InviteFriendRes = value; } }
-		public OnQueryInitFriend OnQueryInitFriend { set { OnFC_QueryInitFriendRes = value; } }
-		public OnRandomFriend OnRandomFriend { set { OnFC_RandomFriendRes = value; } }
-		public OnReceiveInviteFriend OnReceiveInviteFriend { set { OnFC_ReceiveInviteFriendRes = value; } }
-		public OnRemoveFriend OnRemoveFriend { set { OnFC_RemoveFriendRes = value; } }
-		public OnReceiveRefuseFriend OnReceiveRefuseFriend { set { OnFC_ReceiveRefuseFriendRes = value; } }
+		public OnAddFriend OnAddFriend { get { return OnFC_AddFriendRes; } set { OnFC_AddFriendRes = value; } }
+		public OnAnswerFriend OnAnswerFriend { get { return OnFC_AnswerFriendRes; } set { OnFC_AnswerFriendRes = value; } }
+		public OnDelFriend OnDelFriend { get { return OnFC_DelFriendRes; } set { OnFC_DelFriendRes = value; } }
+		public OnInviteFriend OnInviteFriend { get { return OnFC_InviteFriendRes; } set { OnFC_InviteFriendRes = value; } }
+		public OnQueryInitFriend OnQueryInitFriend { get { return OnFC_QueryInitFriendRes; } set { OnFC_QueryInitFriendRes = value; } }
+		public OnRandomFriend OnRandomFriend { get { return OnFC_RandomFriendRes; } set { OnFC_RandomFriendRes = value; } }
+		public OnReceiveInviteFriend OnReceiveInviteFriend { get { return OnFC_ReceiveInviteFriendRes; } set { OnFC_ReceiveInviteFriendRes = value; } }
+		public OnRemoveFriend OnRemoveFriend { get { return OnFC_RemoveFriendRes; } set { OnFC_RemoveFriendRes = value; } }
+		public OnReceiveRefuseFriend OnReceiveRefuseFriend { get { return OnFC_ReceiveRefuseFriendRes; } set { OnFC_ReceiveRefuseFriendRes = value; } }
 
 		public void Init_Friend()
 		{
-			cf_AddFriendReqHandler = new CF_AddFriendReqHandler();
+			cf_AddFriendReqHandler = new CF_AddFriendReqHandler(this, transmitter);
 
-			cf_AnswerFriendReqHandler = new CF_AnswerFriendReqHandler();
+			cf_AnswerFriendReqHandler = new CF_AnswerFriendReqHandler(this, transmitter);
 
-			cf_DelFriendReqHandler = new CF_DelFriendReqHandler();
+			cf_DelFriendReqHandler = new CF_DelFriendReqHandler(this, transmitter);
 
-			cf_InviteFriendReqHandler = new CF_InviteFriendReqHandler();
+			cf_InviteFriendReqHandler = new CF_InviteFriendReqHandler(this, transmitter);
 
-			cf_QueryInitFriendReqHandler = new CF_QueryInitFriendReqHandler();
+			cf_QueryInitFriendReqHandler = new CF_QueryInitFriendReqHandler(this, transmitter);
 
-			cf_RandomFriendReqHandler = new CF_RandomFriendReqHandler();
+			cf_RandomFriendReqHandler = new CF_RandomFriendReqHandler(this, transmitter);
 
-			cf_ReceiveInviteFriendReqHandler = new CF_ReceiveInviteFriendReqHandler();
+			cf_ReceiveInviteFriendReqHandler = new CF_ReceiveInviteFriendReqHandler(this, transmitter);
 
-			cf_RemoveFriendReqHandler = new CF_RemoveFriendReqHandler();
+			cf_RemoveFriendReqHandler = new CF_RemoveFriendReqHandler(this, transmitter);
 
-			cf_ReceiveRefuseFriendReqHandler = new CF_ReceiveRefuseFriendReqHandler();
+			cf_ReceiveRefuseFriendReqHandler = new CF_ReceiveRefuseFriendReqHandler(this, transmitter);
 		}
 
 		#endregion Part#Friend
@@ -812,13 +810,13 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public void Init_Equipment()
 		{
-			cg_EquipBreakthoughtReqHandler = new CG_EquipBreakthoughtReqHandler();
+			cg_EquipBreakthoughtReqHandler = new CG_EquipBreakthoughtReqHandler(this, transmitter);
 
-			cg_EquipChangeReqHandler = new CG_EquipChangeReqHandler();
+			cg_EquipChangeReqHandler = new CG_EquipChangeReqHandler(this, transmitter);
 
-			cg_EquipStrengthenReqHandler = new CG_EquipStrengthenReqHandler();
+			cg_EquipStrengthenReqHandler = new CG_EquipStrengthenReqHandler(this, transmitter);
 
-			cg_EquipMixReqHandler = new CG_EquipMixReqHandler();
+			cg_EquipMixReqHandler = new CG_EquipMixReqHandler(this, transmitter);
 		}
 
 		#endregion Part#Equipment
@@ -835,17 +833,17 @@ namespace WeldaNix.ClientHelper
 		private CG_RestartContinueReqHandler cg_RestartContinueReqHandler = null;
 
 
-		public OnQueryContinueUpdate OnQueryContinueUpdate { set { OnGC_OnQueryContinueUpdateRes = value; } }
-		public OnDoContinue OnDoContinue { set { OnGC_DoContinueRes = value; } }
-		public OnRestartContinue OnRestartContinue { set { OnGC_RestratContinueRes = value; } }
+		public OnQueryContinueUpdate OnQueryContinueUpdate { get { return OnGC_OnQueryContinueUpdateRes; } set { OnGC_OnQueryContinueUpdateRes = value; } }
+		public OnDoContinue OnDoContinue { get { return OnGC_DoContinueRes; } set { OnGC_DoContinueRes = value; } }
+		public OnRestartContinue OnRestartContinue { get { return OnGC_RestratContinueRes; } set { OnGC_RestratContinueRes = value; } }
 
 		public void Init_Continue()
 		{
-			cg_ContinueQueryReqHandler = new CG_ContinueQueryReqHandler();
+			cg_ContinueQueryReqHandler = new CG_ContinueQueryReqHandler(this, transmitter);
 
-			cg_DoContinueReqHandler = new CG_DoContinueReqHandler();
+			cg_DoContinueReqHandler = new CG_DoContinueReqHandler(this, transmitter);
 
-			cg_RestartContinueReqHandler = new CG_RestartContinueReqHandler();
+			cg_RestartContinueReqHandler = new CG_RestartContinueReqHandler(this, transmitter);
 		}
 
 		#endregion Part#Continue
@@ -869,29 +867,29 @@ namespace WeldaNix.ClientHelper
 		private OnTowerGetReward onGC_TowerGetReward = null;
 		private OnTowerQueryFloorInfo onGC_TowerQueryFloorInfo = null;
 
-		public OnTowerQueryThisWeekRank OnTowerQueryThisWeekRank { set { onGC_TowerQueryThisWeekRank = value; } }
-		public OnTowerQueryPlayerInfo OnTowerQueryPlayerInfo { set { onGC_TowerQueryPlayerInfo = value; } }
-		public OnTowerQueryLastWeekRank OnTowerQueryLastWeekRank { set { onGC_TowerQueryLastWeekRank = value; } }
-		public OnTowerCombat OnTowerCombat { set { onGC_TowerCombat = value; } }
-		public OnTowerConsequentCombat OnTowerConsequentCombat { set { onGC_TowerConsequentCombat = value; } }
-		public OnTowerGetReward OnTowerGetReward { set { onGC_TowerGetReward = value; } }
-		public OnTowerQueryFloorInfo OnTowerQueryFloorInfo { set { onGC_TowerQueryFloorInfo = value; } }
+		public OnTowerQueryThisWeekRank OnTowerQueryThisWeekRank { get { return onGC_TowerQueryThisWeekRank; } set { onGC_TowerQueryThisWeekRank = value; } }
+		public OnTowerQueryPlayerInfo OnTowerQueryPlayerInfo { get { return onGC_TowerQueryPlayerInfo; } set { onGC_TowerQueryPlayerInfo = value; } }
+		public OnTowerQueryLastWeekRank OnTowerQueryLastWeekRank { get { return onGC_TowerQueryLastWeekRank; } set { onGC_TowerQueryLastWeekRank = value; } }
+		public OnTowerCombat OnTowerCombat { get { return onGC_TowerCombat; } set { onGC_TowerCombat = value; } }
+		public OnTowerConsequentCombat OnTowerConsequentCombat { get { return onGC_TowerConsequentCombat; } set { onGC_TowerConsequentCombat = value; } }
+		public OnTowerGetReward OnTowerGetReward { get { return onGC_TowerGetReward; } set { onGC_TowerGetReward = value; } }
+		public OnTowerQueryFloorInfo OnTowerQueryFloorInfo { get { return onGC_TowerQueryFloorInfo; } set { onGC_TowerQueryFloorInfo = value; } }
 
 		public void Init_Tower()
 		{
-			cg_TowerCombatReqHandler = new CG_TowerCombatReqHandler();
+			cg_TowerCombatReqHandler = new CG_TowerCombatReqHandler(this, transmitter);
 
-			cg_TowerConsequentCombatReqHandler = new CG_TowerConsequentCombatReqHandler();
+			cg_TowerConsequentCombatReqHandler = new CG_TowerConsequentCombatReqHandler(this, transmitter);
 
-			cg_TowerGetRewardReqHandler = new CG_TowerGetRewardReqHandler();
+			cg_TowerGetRewardReqHandler = new CG_TowerGetRewardReqHandler(this, transmitter);
 
-			cg_TowerQueryFloorInfoReqHandler = new CG_TowerQueryFloorInfoReqHandler();
+			cg_TowerQueryFloorInfoReqHandler = new CG_TowerQueryFloorInfoReqHandler(this, transmitter);
 
-			cg_TowerQueryLastWeekRankReqHandler = new CG_TowerQueryLastWeekRankReqHandler();
+			cg_TowerQueryLastWeekRankReqHandler = new CG_TowerQueryLastWeekRankReqHandler(this, transmitter);
 
-			cg_TowerQueryPlayerInfoReqHandler = new CG_TowerQueryPlayerInfoReqHandler();
+			cg_TowerQueryPlayerInfoReqHandler = new CG_TowerQueryPlayerInfoReqHandler(this, transmitter);
 
-			cg_TowerQueryThisWeekRankReqHandler = new CG_TowerQueryThisWeekRankReqHandler();
+			cg_TowerQueryThisWeekRankReqHandler = new CG_TowerQueryThisWeekRankReqHandler(this, transmitter);
 		}
 		#endregion Part#Tower
 
@@ -904,14 +902,14 @@ namespace WeldaNix.ClientHelper
 		private OnSettingExchangeReward OnGC_SettingExchangeRewardRes = null;
 		private OnSettingFeedback OnGC_SettingFeedbackRes = null;
 
-		public OnSettingExchangeReward OnSettingExchangeReward { set { OnGC_SettingExchangeRewardRes = value; } }
-		public OnSettingFeedback OnSettingFeedback { set { OnGC_SettingFeedbackRes = value; } }
+		public OnSettingExchangeReward OnSettingExchangeReward { get { return OnGC_SettingExchangeRewardRes; } set { OnGC_SettingExchangeRewardRes = value; } }
+		public OnSettingFeedback OnSettingFeedback { get { return OnGC_SettingFeedbackRes; } set { OnGC_SettingFeedbackRes = value; } }
 
 		public void Init_Setting()
 		{
-			cg_SettingExchangeRewardReqHandler = new CG_SettingExchangeRewardReqHandler();
+			cg_SettingExchangeRewardReqHandler = new CG_SettingExchangeRewardReqHandler(this, transmitter);
 
-			cg_SettingFeedbackReqHandler = new CG_SettingFeedbackReqHandler();
+			cg_SettingFeedbackReqHandler = new CG_SettingFeedbackReqHandler(this, transmitter);
 		}
 		#endregion Part#Setting
 
@@ -951,53 +949,53 @@ namespace WeldaNix.ClientHelper
 		private OnPVEGamingOneKeySweepChooseLevel OnGC_PVEGamingOneKeySweepChooseLevelRes = null;
 		private OnPVEGamingOneKeySweepAttributeDetail OnGC_PVEGamingOneKeySweepAttributeDetailRes = null;
 
-		public OnPVEQueryRank OnPVEQueryRank { set { OnFC_PVEQueryRankRes = value; } }
-		public OnPVEQueryInit OnPVEQueryInit { set { OnGC_PVEQueryInitRes = value; } }
-		public OnPVEStart OnPVEStart { set { OnGC_PVEStartRes = value; } }
-		public OnPVEGamingPrepareAddAttribute OnPVEGamingPrepareAddAttribute { set { OnGC_PVEGamingPrepareAddAttributeRes = value; } }
-		public OnPVEGamingMove OnPVEGamingMove { set { OnGC_PVEGamingMoveRes = value; } }
-		public OnPVEGamingFinish OnPVEGamingFinish { set { OnGC_PVEGamingFinishRes = value; } }
-		public OnPVEGamingBattleResult OnPVEGamingBattleResult { set { OnGC_PVEGamingBattleResultRes = value; } }
-		public OnPVEGamingBattleAddAttribute OnPVEGamingBattleAddAttribute { set { OnGC_PVEGamingBattleAddAttributeRes = value; } }
-		public OnPVEGamingRewardRandom OnPVEGamingRewardRandom { set { OnGC_PVEGamingRewardRandomRes = value; } }
-		public OnPVEGamingQuickFinish OnPVEGamingQuickFinish { set { OnGC_PVEGamingQuickFinishRes = value; } }
-		public OnPVEGamingSaveRecord OnPVEGamingSaveRecord { set { OnGC_PVEGamingSaveRecordRes = value; } }
-		public OnPVEGamingGuessChoose OnPVEGamingGuessChoose { set { OnGC_PVEGamingGuessChooseRes = value; } }
-		public OnPVEGamingGuessResult OnPVEGamingGuessResult { set { OnGC_PVEGamingGuessResultRes = value; } }
-		public OnPVEGamingOneKeySweepChooseLevel OnPVEGamingOneKeySweepChooseLevel { set { OnGC_PVEGamingOneKeySweepChooseLevelRes = value; } }
-		public OnPVEGamingOneKeySweepAttributeDetail OnPVEGamingOneKeySweepAttributeDetail { set { OnGC_PVEGamingOneKeySweepAttributeDetailRes = value; } }
+		public OnPVEQueryRank OnPVEQueryRank { get { return OnFC_PVEQueryRankRes; } set { OnFC_PVEQueryRankRes = value; } }
+		public OnPVEQueryInit OnPVEQueryInit { get { return OnGC_PVEQueryInitRes; } set { OnGC_PVEQueryInitRes = value; } }
+		public OnPVEStart OnPVEStart { get { return OnGC_PVEStartRes; } set { OnGC_PVEStartRes = value; } }
+		public OnPVEGamingPrepareAddAttribute OnPVEGamingPrepareAddAttribute { get { return OnGC_PVEGamingPrepareAddAttributeRes; } set { OnGC_PVEGamingPrepareAddAttributeRes = value; } }
+		public OnPVEGamingMove OnPVEGamingMove { get { return OnGC_PVEGamingMoveRes; } set { OnGC_PVEGamingMoveRes = value; } }
+		public OnPVEGamingFinish OnPVEGamingFinish { get { return OnGC_PVEGamingFinishRes; } set { OnGC_PVEGamingFinishRes = value; } }
+		public OnPVEGamingBattleResult OnPVEGamingBattleResult { get { return OnGC_PVEGamingBattleResultRes; } set { OnGC_PVEGamingBattleResultRes = value; } }
+		public OnPVEGamingBattleAddAttribute OnPVEGamingBattleAddAttribute { get { return OnGC_PVEGamingBattleAddAttributeRes; } set { OnGC_PVEGamingBattleAddAttributeRes = value; } }
+		public OnPVEGamingRewardRandom OnPVEGamingRewardRandom { get { return OnGC_PVEGamingRewardRandomRes; } set { OnGC_PVEGamingRewardRandomRes = value; } }
+		public OnPVEGamingQuickFinish OnPVEGamingQuickFinish { get { return OnGC_PVEGamingQuickFinishRes; } set { OnGC_PVEGamingQuickFinishRes = value; } }
+		public OnPVEGamingSaveRecord OnPVEGamingSaveRecord { get { return OnGC_PVEGamingSaveRecordRes; } set { OnGC_PVEGamingSaveRecordRes = value; } }
+		public OnPVEGamingGuessChoose OnPVEGamingGuessChoose { get { return OnGC_PVEGamingGuessChooseRes; } set { OnGC_PVEGamingGuessChooseRes = value; } }
+		public OnPVEGamingGuessResult OnPVEGamingGuessResult { get { return OnGC_PVEGamingGuessResultRes; } set { OnGC_PVEGamingGuessResultRes = value; } }
+		public OnPVEGamingOneKeySweepChooseLevel OnPVEGamingOneKeySweepChooseLevel { get { return OnGC_PVEGamingOneKeySweepChooseLevelRes; } set { OnGC_PVEGamingOneKeySweepChooseLevelRes = value; } }
+		public OnPVEGamingOneKeySweepAttributeDetail OnPVEGamingOneKeySweepAttributeDetail { get { return OnGC_PVEGamingOneKeySweepAttributeDetailRes; } set { OnGC_PVEGamingOneKeySweepAttributeDetailRes = value; } }
 
 		public void Init_Pve()
 		{
-			cf_PVEQueryRankReqHandler = new CF_PVEQueryRankReqHandler();
+			cf_PVEQueryRankReqHandler = new CF_PVEQueryRankReqHandler(this, transmitter);
 
-			cg_PVEQueryInitReqHandler = new CG_PVEQueryInitReqHandler();
+			cg_PVEQueryInitReqHandler = new CG_PVEQueryInitReqHandler(this, transmitter);
 
-			cg_PVEStartReqHandler = new CG_PVEStartReqHandler();
+			cg_PVEStartReqHandler = new CG_PVEStartReqHandler(this, transmitter);
 
-			cg_PVEGamingPrepareAddAttributeReqHandler = new CG_PVEGamingPrepareAddAttributeReqHandler();
+			cg_PVEGamingPrepareAddAttributeReqHandler = new CG_PVEGamingPrepareAddAttributeReqHandler(this, transmitter);
 
-			cg_PVEGamingMoveReqHandler = new CG_PVEGamingMoveReqHandler();
+			cg_PVEGamingMoveReqHandler = new CG_PVEGamingMoveReqHandler(this, transmitter);
 
-			cg_PVEGamingFinishReqHandler = new CG_PVEGamingFinishReqHandler();
+			cg_PVEGamingFinishReqHandler = new CG_PVEGamingFinishReqHandler(this, transmitter);
 
-			cg_PVEGamingBattleResultReqHandler = new CG_PVEGamingBattleResultReqHandler();
+			cg_PVEGamingBattleResultReqHandler = new CG_PVEGamingBattleResultReqHandler(this, transmitter);
 
-			cg_PVEGamingBattleAddAttributeReqHandler = new CG_PVEGamingBattleAddAttributeReqHandler();
+			cg_PVEGamingBattleAddAttributeReqHandler = new CG_PVEGamingBattleAddAttributeReqHandler(this, transmitter);
 
-			cg_PVEGamingRewardRandomReqHandler = new CG_PVEGamingRewardRandomReqHandler();
+			cg_PVEGamingRewardRandomReqHandler = new CG_PVEGamingRewardRandomReqHandler(this, transmitter);
 
-			cg_PVEGamingQuickFinishReqHandler = new CG_PVEGamingQuickFinishReqHandler();
+			cg_PVEGamingQuickFinishReqHandler = new CG_PVEGamingQuickFinishReqHandler(this, transmitter);
 
-			cg_PVEGamingSaveRecordReqHandler = new CG_PVEGamingSaveRecordReqHandler();
+			cg_PVEGamingSaveRecordReqHandler = new CG_PVEGamingSaveRecordReqHandler(this, transmitter);
 
-			cg_PVEGamingGuessChooseReqHandler = new CG_PVEGamingGuessChooseReqHandler();
+			cg_PVEGamingGuessChooseReqHandler = new CG_PVEGamingGuessChooseReqHandler(this, transmitter);
 
-			cg_PVEGamingGuessResultReqHandler = new CG_PVEGamingGuessResultReqHandler();
+			cg_PVEGamingGuessResultReqHandler = new CG_PVEGamingGuessResultReqHandler(this, transmitter);
 
-			cg_PVEGamingOneKeySweepChooseLevelReqHandler = new CG_PVEGamingOneKeySweepChooseLevelReqHandler();
+			cg_PVEGamingOneKeySweepChooseLevelReqHandler = new CG_PVEGamingOneKeySweepChooseLevelReqHandler(this, transmitter);
 
-			cg_PVEGamingOneKeySweepAttributeDetailReqHandler = new CG_PVEGamingOneKeySweepAttributeDetailReqHandler();
+			cg_PVEGamingOneKeySweepAttributeDetailReqHandler = new CG_PVEGamingOneKeySweepAttributeDetailReqHandler(this, transmitter);
 		}
 		#endregion Part#Pve
 
@@ -1014,20 +1012,20 @@ namespace WeldaNix.ClientHelper
 		private OnAvatarRevive OnAvatarReviveRes = null;
 		private OnAvatarQueryReviveResult OnAvatarQueryReviveResultRes = null;
 
-		public OnEquipDismantling OnEquipDismantling { set { OnEquipDismantlingRes = value; } }
-		public OnEquipQueryDismantlingResult OnEquipQueryDismantlingResult { set { OnEquipQueryDismantlingResultRes = value; } }
-		public OnAvatarRevive OnAvatarRevive { set { OnAvatarReviveRes = value; } }
-		public OnAvatarQueryReviveResult OnAvatarQueryReviveResult { set { OnAvatarQueryReviveResultRes = value; } }
+		public OnEquipDismantling OnEquipDismantling { get { return OnEquipDismantlingRes; } set { OnEquipDismantlingRes = value; } }
+		public OnEquipQueryDismantlingResult OnEquipQueryDismantlingResult { get { return OnEquipQueryDismantlingResultRes; } set { OnEquipQueryDismantlingResultRes = value; } }
+		public OnAvatarRevive OnAvatarRevive { get { return OnAvatarReviveRes; } set { OnAvatarReviveRes = value; } }
+		public OnAvatarQueryReviveResult OnAvatarQueryReviveResult { get { return OnAvatarQueryReviveResultRes; } set { OnAvatarQueryReviveResultRes = value; } }
 
 		public void Init_Melt()
 		{
-			cg_EquipDismantlingReqHandler = new CG_EquipDismantlingReqHandler();
+			cg_EquipDismantlingReqHandler = new CG_EquipDismantlingReqHandler(this, transmitter);
 
-			cg_EquipQueryDismantlingResultReqHandler = new CG_EquipQueryDismantlingResultReqHandler();
+			cg_EquipQueryDismantlingResultReqHandler = new CG_EquipQueryDismantlingResultReqHandler(this, transmitter);
 
-			cg_AvatarReviveReqHandler = new CG_AvatarReviveReqHandler();
+			cg_AvatarReviveReqHandler = new CG_AvatarReviveReqHandler(this, transmitter);
 
-			cg_AvatarQueryReviveResultReqHandler = new CG_AvatarQueryReviveResultReqHandler();
+			cg_AvatarQueryReviveResultReqHandler = new CG_AvatarQueryReviveResultReqHandler(this, transmitter);
 		}
 
 		#endregion Part#Melt
@@ -1039,11 +1037,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnConfigChangedGS onConfigChangedGS = null;
 
-		public OnConfigChangedGS OnConfigChangedGS { set { onConfigChangedGS = value; } }
+		public OnConfigChangedGS OnConfigChangedGS { get { return onConfigChangedGS; } set { onConfigChangedGS = value; } }
 
 		public void Init_ConfigChangedGS()
 		{
-			cg_ConfigChangedNotifyReqHandler = new CG_ConfigChangedNotifyReqHandler();
+			cg_ConfigChangedNotifyReqHandler = new CG_ConfigChangedNotifyReqHandler(this, transmitter);
 		}
 		#endregion Part#ConfigChangedGS
 
@@ -1057,7 +1055,7 @@ namespace WeldaNix.ClientHelper
 
 		public void Init_CheerPosition()
 		{
-			cg_CheerPositionStrengthReqHandler = new CG_CheerPositionStrengthReqHandler();
+			cg_CheerPositionStrengthReqHandler = new CG_CheerPositionStrengthReqHandler(this, transmitter);
 		}
 		#endregion Part#CheerPosition
 
@@ -1068,8 +1066,7 @@ namespace WeldaNix.ClientHelper
 		private CF_QueryPrivateMessageListReqHandler cf_QueryPrivateMessageListReqHandler = null;
 
 		/// <summary>
-		/// Nothing in Init_Chat creates this sync handler, so it stays null unless it is assigned
-		/// elsewhere.
+		/// Init_Chat creates this sync handler with the request handlers.
 		/// </summary>
 		private SyncWorldChatAndFlowMessagesHandler syncWorldChatAndFlowMessagesHandler = null;
 
@@ -1077,15 +1074,17 @@ namespace WeldaNix.ClientHelper
 		private OnQueryPrivateMessageList OnFC_QueryPrivateMessageListRes = null;
 		private OnSyncWorldChatAndFlowMessages onSyncWorldChatAndFlowMessages = null;
 
-		public OnChat OnChat { set { OnFC_ChatRes = value; } }
-		public OnQueryPrivateMessageList OnQueryPrivateMessageList { set { OnFC_QueryPrivateMessageListRes = value; } }
-		public OnSyncWorldChatAndFlowMessages OnSyncWorldChatAndFlowMessages { set { onSyncWorldChatAndFlowMessages = value; } }
+		public OnChat OnChat { get { return OnFC_ChatRes; } set { OnFC_ChatRes = value; } }
+		public OnQueryPrivateMessageList OnQueryPrivateMessageList { get { return OnFC_QueryPrivateMessageListRes; } set { OnFC_QueryPrivateMessageListRes = value; } }
+		public OnSyncWorldChatAndFlowMessages OnSyncWorldChatAndFlowMessages { get { return onSyncWorldChatAndFlowMessages; } set { onSyncWorldChatAndFlowMessages = value; } }
 
 		public void Init_Chat()
 		{
-			cf_ChatReqHandler = new CF_ChatReqHandler();
+			cf_ChatReqHandler = new CF_ChatReqHandler(this, transmitter);
 
-			cf_QueryPrivateMessageListReqHandler = new CF_QueryPrivateMessageListReqHandler();
+			cf_QueryPrivateMessageListReqHandler = new CF_QueryPrivateMessageListReqHandler(this, transmitter);
+
+			syncWorldChatAndFlowMessagesHandler = new SyncWorldChatAndFlowMessagesHandler(this);
 		}
 		#endregion Part#Chat
 
@@ -1108,29 +1107,26 @@ namespace WeldaNix.ClientHelper
 		private OnMixSkill OnFC_MixSkillRes = null;
 		private OnRobNotify OnFC_RobNotify = null;
 
-		public OnSkillOneKeyMix OnSkillOneKeyMix { set { OnFC_SkillOneKeyMixRes = value; } }
-		public OnQueryInitRobInfo OnQueryInitRobInfo { set { OnFC_QueryInitRobInfoRes = value; } }
-		public OnRobSelectSkill OnRobSelectSkill { set { OnFC_RobSelectSkillRes = value; } }
-		public OnRob OnRob { set { OnFC_RobRes = value; } }
-		public OnMixSkill OnMixSkill { set { OnFC_MixSkillRes = value; } }
-		/// <summary>
-		/// Getter only, so this callback cannot be assigned through the property.
-		/// </summary>
-		public OnRobNotify OnRobNotify { get { return OnFC_RobNotify; } }
+		public OnSkillOneKeyMix OnSkillOneKeyMix { get { return OnFC_SkillOneKeyMixRes; } set { OnFC_SkillOneKeyMixRes = value; } }
+		public OnQueryInitRobInfo OnQueryInitRobInfo { get { return OnFC_QueryInitRobInfoRes; } set { OnFC_QueryInitRobInfoRes = value; } }
+		public OnRobSelectSkill OnRobSelectSkill { get { return OnFC_RobSelectSkillRes; } set { OnFC_RobSelectSkillRes = value; } }
+		public OnRob OnRob { get { return OnFC_RobRes; } set { OnFC_RobRes = value; } }
+		public OnMixSkill OnMixSkill { get { return OnFC_MixSkillRes; } set { OnFC_MixSkillRes = value; } }
+		public OnRobNotify OnRobNotify { get { return OnFC_RobNotify; } set { OnFC_RobNotify = value; } }
 
 		public void Init_Rob()
 		{
-			cf_SkillOneKeyMixReqHandler = new CF_SkillOneKeyMixReqHandler();
+			cf_SkillOneKeyMixReqHandler = new CF_SkillOneKeyMixReqHandler(this, transmitter);
 
-			cf_QueryInitRobInfoReqHandler = new CF_QueryInitRobInfoReqHandler();
+			cf_QueryInitRobInfoReqHandler = new CF_QueryInitRobInfoReqHandler(this, transmitter);
 
-			cf_RobSelectSkillReqHandler = new CF_RobSelectSkillReqHandler();
+			cf_RobSelectSkillReqHandler = new CF_RobSelectSkillReqHandler(this, transmitter);
 
-			cf_RobReqHandler = new CF_RobReqHandler();
+			cf_RobReqHandler = new CF_RobReqHandler(this, transmitter);
 
-			cf_MixSkillReqHandler = new CF_MixSkillReqHandler();
+			cf_MixSkillReqHandler = new CF_MixSkillReqHandler(this, transmitter);
 
-			cf_RobNotifyHandler = new CF_RobNotifyHandler();
+			cf_RobNotifyHandler = new CF_RobNotifyHandler(this, transmitter);
 		}
 
 		#endregion Part#Rob
@@ -1145,17 +1141,17 @@ namespace WeldaNix.ClientHelper
 		private OnMysteryShopChange OnGC_MysteryShopChange = null;
 		private OnMysteryShopQuery OnGC_MysteryShopQuery = null;
 
-		public OnMysteryShopBuy OnMysteryShopBuy { set { OnGC_MysteryShopBuy = value; } }
-		public OnMysteryShopChange OnMysteryShopChange { set { OnGC_MysteryShopChange = value; } }
-		public OnMysteryShopQuery OnMysteryShopQuery { set { OnGC_MysteryShopQuery = value; } }
+		public OnMysteryShopBuy OnMysteryShopBuy { get { return OnGC_MysteryShopBuy; } set { OnGC_MysteryShopBuy = value; } }
+		public OnMysteryShopChange OnMysteryShopChange { get { return OnGC_MysteryShopChange; } set { OnGC_MysteryShopChange = value; } }
+		public OnMysteryShopQuery OnMysteryShopQuery { get { return OnGC_MysteryShopQuery; } set { OnGC_MysteryShopQuery = value; } }
 
 		public void Init_MysteryShop()
 		{
-			cg_MysteryShopBuyReqHandler = new CG_MysteryShopBuyReqHandler();
+			cg_MysteryShopBuyReqHandler = new CG_MysteryShopBuyReqHandler(this, transmitter);
 
-			cg_MysteryShopChangeReqHandler = new CG_MysteryShopChangeReqHandler();
+			cg_MysteryShopChangeReqHandler = new CG_MysteryShopChangeReqHandler(this, transmitter);
 
-			cg_MysteryShopQueryReqHandler = new CG_MysteryShopQueryReqHandler();
+			cg_MysteryShopQueryReqHandler = new CG_MysteryShopQueryReqHandler(this, transmitter);
 		}
 		#endregion Part#MysteryShop
 
@@ -1296,8 +1292,7 @@ namespace WeldaNix.ClientHelper
 		private CG_AvatarMixReqHandler cg_AvatarMixReqHandler = null;
 		private CI_AuthTokenReqHandler ci_AuthTokenReqHandler = null;
 		/// <summary>
-		/// Nothing in Initialize or the Init_ methods creates this, so it stays null unless it is
-		/// assigned elsewhere.
+		/// Initialize creates this; it hands the server's ClientDisconnect push to OnIC_ClientDisconnect.
 		/// </summary>
 		private IC_Disconnect ic_Disconnect = null;
 		private CF_RankReqHandler cf_RankReqHandler = null;
@@ -1372,24 +1367,21 @@ namespace WeldaNix.ClientHelper
 		private OnAvatarMix onGC_AvatarMixRes = null;
 
 		/// <summary>
-		/// Like most callbacks here, this property is write-only. Each callback field is null until
-		/// the game assigns it, so code that invokes one has to allow for null.
+		/// Each callback field is null until the game assigns it, so code that invokes one has to
+		/// allow for null.
 		/// </summary>
-		public OnISConnected OnISConnected { set { onISConnected = value; } }
-		public OnISDisconnect OnISDisconnected { set { onISDisconnected = value; } }
+		public OnISConnected OnISConnected { get { return onISConnected; } set { onISConnected = value; } }
+		public OnISDisconnect OnISDisconnected { get { return onISDisconnected; } set { onISDisconnected = value; } }
 
 		/// <summary>
 		/// This is the only public read of the connection state.
 		/// </summary>
 		public NetStatus NetworkStatus { get { return networkStatus; } }
 
-		/// <summary>
-		/// Write-only, so callers cannot read the stored token back through this class.
-		/// </summary>
-		public string Token { set { token = value; } }
+		public string Token { get { return token; } set { token = value; } }
 
-		public int Key2 { set { key2 = value; } }
-		public int Account_idx { set { account_idx = value; } }
+		public int Key2 { get { return key2; } set { key2 = value; } }
+		public int Account_idx { get { return account_idx; } set { account_idx = value; } }
 
 		public bool PollingMode { get { return pollingMode; } }
 		public bool SyncMessageMode { get { return syncMessageMode; } }
@@ -1397,7 +1389,7 @@ namespace WeldaNix.ClientHelper
 		/// <summary>
 		/// Overwrites the request counter outright. No range is checked.
 		/// </summary>
-		public int RequestID { set { requestID = value; } }
+		public int RequestID { get { return requestID; } set { requestID = value; } }
 
 		public bool InvokeOnISDisconnect { set { invokeOnISDisconnect = value; } }
 
@@ -1405,75 +1397,65 @@ namespace WeldaNix.ClientHelper
 		/// The property name starts with a lower-case letter, so callers must use it exactly as
 		/// written.
 		/// </summary>
-		public OnCreateAccount onCreateAccount { set { onAC_CreateAccountRes = value; } }
-		public OnQueryManifest OnQueryManifest { set { onAC_QueryManifestRes = value; } }
-		public OnLogin OnLogin { set { onAC_LoginRes = value; } }
-		public OnResetPassword OnResetPassword { set { onAC_ResetPasswordRes = value; } }
-		public OnBindAccount OnBindAccount { set { onAC_BindAccountRes = value; } }
-		public OnAuthActivityCode OnAuthActivityCode { set { onAC_AuthActivityCodeRes = value; } }
-		public OnQueryAreaList OnQueryAreaList { set { onAC_QueryAreaListRes = value; } }
-		public OnGiveFiveStarsEvaluate OnGiveFiveStarsEvaluate { set { onGC_GiveFiveStarsEvaluateRes = value; } }
-		public OnQueryInitInfo OnQueryInitInfo { set { onGC_QueryInitInfoRes = value; } }
-		public OnTrainAvatar OnTrainAvatar { set { onGC_TrainAvatarRes = value; } }
-		public OnSaveTrainedAvatar OnSaveTrainedAvatar { set { onGC_SaveTrainedAvatarRes = value; } }
-		public OnUnsaveTrainedAvatar OnUnsaveTrainedAvatar { set { onGC_UnsaveTrainedAvatarRes = value; } }
-		public OnEatAvatar OnEatAvatar { set { onGC_EatAvatarRes = value; } }
-		public OnBreakthoughtAvatar OnBreakthoughtAvatar { set { onGC_BreakthoughtAvatarRes = value; } }
-		public OnEquipBreakthought OnEquipBreakthought { set { onGC_EquipBreakthoughtRes = value; } }
-		public OnEquipChange OnEquipChange { set { onGC_EquipChangeRes = value; } }
-		public OnEquipStrengthen OnEquipStrengthen { set { onGC_EquipStrengthenRes = value; } }
-		public OnEquipMix OnEquipMix { set { onGC_EquipMixRes = value; } }
-		public OnAvatarChange OnAvatarChange { set { onGC_AvatarChangeRes = value; } }
-		public OnCheerAvatarChange OnCheerAvatarChange { set { onGC_CheerAvatarChangeRes = value; } }
-		public OnCheerPositionActive OnCheerPositionActive { set { onGC_CheerPositionActiveRes = value; } }
-		public OnCheerPositionStrengthen OnCheerPositionStrengthen { set { onGC_CheerPositionStrengthenRes = value; } }
-		public OnSellItem OnSellItem { set { onGC_SellItemRes = value; } }
-		public OnConsumeItem OnConsumeItem { set { onGC_ConsumeItemRes = value; } }
-		public OnBuyGoods OnBuyGoods { set { onGC_BuyGoodsRes = value; } }
-		public OnQueryGoodsList OnQueryGoodsList { set { onGC_QueryGoodsListRes = value; } }
-		public OnQueryDungeonList OnQueryDungeonList { set { onGC_QueryDungeonListRes = value; } }
-		public OnCombat OnCombat { set { onGC_CombatRes = value; } }
-		/// <summary>
-		/// These three properties have only a getter and no setter, so nothing outside the class
-		/// can assign them through the property.
-		/// </summary>
-		public OnCompleteShowing OnCompleteShowing { get { return onGC_CompleteShowingRes; } }
-		public OnQueryLastCombat OnQueryLastCombat { get { return onGC_QueryLastCombatRes; } }
-		public OnAvatarChangeSkillAndEquip OnAvatarChangeSkillAndEquip { get { return onGC_AvatarChangeSkillAndEquipRes; } }
-		public OnChangePositions OnChangePositions { set { onGC_ChangePositionsRes = value; } }
-		public OnSendNotificationToken OnSendNotificationToken { set { onGC_SendNotificationRes = value; } }
-		public OnExchange OnExchange { set { onGC_ExchangeRes = value; } }
-		public OnQueryExchangeList OnQueryExchangeList { set { onGC_QueryExchangeListRes = value; } }
-		public OnFirstGetReward OnFirstGetReward { set { onGC_FirstGetRewardRes = value; } }
-		public OnQueryFirstGetList OnQueryFirstGetList { set { onGC_QueryFirstGetListRes = value; } }
-		public OnBuyAndUse OnBuyAndUse { set { onGC_BuyAndUseRes = value; } }
-		public OnLevelRewardGetReward OnLevelRewardGetReward { set { onGC_LevelRewardGetRewardRes = value; } }
-		public OnQueryLevelReward OnQueryLevelReward { set { onGC_QueryLevelRewardRes = value; } }
-		public OnSetZoneStatus OnSetZoneStatus { set { onGC_SetZoneStatusRes = value; } }
-		public OnSetDungeonStatus OnSetDungeonStatus { set { onGC_SetDungeonStatusRes = value; } }
-		public OnSetDungeonDialogState OnSetDungeonDialogState { set { onGC_SetDungeonDialogStateRes = value; } }
-		public OnResetDungeonCompleteTimes OnResetDungeonCompleteTimes { set { onGC_ResetDungeonCompleteTimesRes = value; } }
-		public OnDungeonGetReward OnDungeonGetReward { set { onGC_DungeonGetRewardRes = value; } }
-		public OnGetAuthCode OnGetAuthCode { set { onGC_GetAuthCodeRes = value; } }
-		public OnResetPlayerInfo OnResetPlayerInfo { set { onGC_ResetPlayerInfoRes = value; } }
-		public OnContinueCombat OnContinueCombat { set { onGC_ContinueCombatRes = value; } }
-		public OnClearContinueCombatCD OnClearContinueCombatCD { set { onGC_ClearContinueCombatCDRes = value; } }
-		public OnIC_ClientDisconnect OnIC_ClientDisconnect { set { onIC_ClientDisconnectRes = value; } }
-		/// <summary>
-		/// Getter only. The field behind it has no setter in this class.
-		/// </summary>
-		public OnRank OnRank { get { return onFC_RandRes; } }
-		public OnQueryArenaRank OnQueryArenaRank { set { OnFC_QueryArenaRankRes = value; } }
-		public OnArenaCombat OnArenaCombat { set { OnFC_ArenaCombatRes = value; } }
-		public OnQueryPlayerInfo OnQueryPlayerInfo { set { OnFC_QueryPlayerInfoRes = value; } }
-		public OnQueryGradePoint OnQueryGradePoint { set { onFC_QueryGradePointRes = value; } }
-		public OnQueryStatisticReward OnQueryStatisticReward { set { onFC_QueryStatisticRewardRes = value; } }
-		public OnGetStatisticReward OnGetStatisticReward { set { onFC_GetStatisticRewardRes = value; } }
-		/// <summary>
-		/// Getter only, so this callback cannot be assigned through the property.
-		/// </summary>
-		public OnCombatTest OnCombatTest { get { return onFC_CombatTestRes; } }
-		public OnAvatarMix OnAvatarMix { set { onGC_AvatarMixRes = value; } }
+		public OnCreateAccount onCreateAccount { get { return onAC_CreateAccountRes; } set { onAC_CreateAccountRes = value; } }
+		public OnQueryManifest OnQueryManifest { get { return onAC_QueryManifestRes; } set { onAC_QueryManifestRes = value; } }
+		public OnLogin OnLogin { get { return onAC_LoginRes; } set { onAC_LoginRes = value; } }
+		public OnResetPassword OnResetPassword { get { return onAC_ResetPasswordRes; } set { onAC_ResetPasswordRes = value; } }
+		public OnBindAccount OnBindAccount { get { return onAC_BindAccountRes; } set { onAC_BindAccountRes = value; } }
+		public OnAuthActivityCode OnAuthActivityCode { get { return onAC_AuthActivityCodeRes; } set { onAC_AuthActivityCodeRes = value; } }
+		public OnQueryAreaList OnQueryAreaList { get { return onAC_QueryAreaListRes; } set { onAC_QueryAreaListRes = value; } }
+		public OnGiveFiveStarsEvaluate OnGiveFiveStarsEvaluate { get { return onGC_GiveFiveStarsEvaluateRes; } set { onGC_GiveFiveStarsEvaluateRes = value; } }
+		public OnQueryInitInfo OnQueryInitInfo { get { return onGC_QueryInitInfoRes; } set { onGC_QueryInitInfoRes = value; } }
+		public OnTrainAvatar OnTrainAvatar { get { return onGC_TrainAvatarRes; } set { onGC_TrainAvatarRes = value; } }
+		public OnSaveTrainedAvatar OnSaveTrainedAvatar { get { return onGC_SaveTrainedAvatarRes; } set { onGC_SaveTrainedAvatarRes = value; } }
+		public OnUnsaveTrainedAvatar OnUnsaveTrainedAvatar { get { return onGC_UnsaveTrainedAvatarRes; } set { onGC_UnsaveTrainedAvatarRes = value; } }
+		public OnEatAvatar OnEatAvatar { get { return onGC_EatAvatarRes; } set { onGC_EatAvatarRes = value; } }
+		public OnBreakthoughtAvatar OnBreakthoughtAvatar { get { return onGC_BreakthoughtAvatarRes; } set { onGC_BreakthoughtAvatarRes = value; } }
+		public OnEquipBreakthought OnEquipBreakthought { get { return onGC_EquipBreakthoughtRes; } set { onGC_EquipBreakthoughtRes = value; } }
+		public OnEquipChange OnEquipChange { get { return onGC_EquipChangeRes; } set { onGC_EquipChangeRes = value; } }
+		public OnEquipStrengthen OnEquipStrengthen { get { return onGC_EquipStrengthenRes; } set { onGC_EquipStrengthenRes = value; } }
+		public OnEquipMix OnEquipMix { get { return onGC_EquipMixRes; } set { onGC_EquipMixRes = value; } }
+		public OnAvatarChange OnAvatarChange { get { return onGC_AvatarChangeRes; } set { onGC_AvatarChangeRes = value; } }
+		public OnCheerAvatarChange OnCheerAvatarChange { get { return onGC_CheerAvatarChangeRes; } set { onGC_CheerAvatarChangeRes = value; } }
+		public OnCheerPositionActive OnCheerPositionActive { get { return onGC_CheerPositionActiveRes; } set { onGC_CheerPositionActiveRes = value; } }
+		public OnCheerPositionStrengthen OnCheerPositionStrengthen { get { return onGC_CheerPositionStrengthenRes; } set { onGC_CheerPositionStrengthenRes = value; } }
+		public OnSellItem OnSellItem { get { return onGC_SellItemRes; } set { onGC_SellItemRes = value; } }
+		public OnConsumeItem OnConsumeItem { get { return onGC_ConsumeItemRes; } set { onGC_ConsumeItemRes = value; } }
+		public OnBuyGoods OnBuyGoods { get { return onGC_BuyGoodsRes; } set { onGC_BuyGoodsRes = value; } }
+		public OnQueryGoodsList OnQueryGoodsList { get { return onGC_QueryGoodsListRes; } set { onGC_QueryGoodsListRes = value; } }
+		public OnQueryDungeonList OnQueryDungeonList { get { return onGC_QueryDungeonListRes; } set { onGC_QueryDungeonListRes = value; } }
+		public OnCombat OnCombat { get { return onGC_CombatRes; } set { onGC_CombatRes = value; } }
+		public OnCompleteShowing OnCompleteShowing { get { return onGC_CompleteShowingRes; } set { onGC_CompleteShowingRes = value; } }
+		public OnQueryLastCombat OnQueryLastCombat { get { return onGC_QueryLastCombatRes; } set { onGC_QueryLastCombatRes = value; } }
+		public OnAvatarChangeSkillAndEquip OnAvatarChangeSkillAndEquip { get { return onGC_AvatarChangeSkillAndEquipRes; } set { onGC_AvatarChangeSkillAndEquipRes = value; } }
+		public OnChangePositions OnChangePositions { get { return onGC_ChangePositionsRes; } set { onGC_ChangePositionsRes = value; } }
+		public OnSendNotificationToken OnSendNotificationToken { get { return onGC_SendNotificationRes; } set { onGC_SendNotificationRes = value; } }
+		public OnExchange OnExchange { get { return onGC_ExchangeRes; } set { onGC_ExchangeRes = value; } }
+		public OnQueryExchangeList OnQueryExchangeList { get { return onGC_QueryExchangeListRes; } set { onGC_QueryExchangeListRes = value; } }
+		public OnFirstGetReward OnFirstGetReward { get { return onGC_FirstGetRewardRes; } set { onGC_FirstGetRewardRes = value; } }
+		public OnQueryFirstGetList OnQueryFirstGetList { get { return onGC_QueryFirstGetListRes; } set { onGC_QueryFirstGetListRes = value; } }
+		public OnBuyAndUse OnBuyAndUse { get { return onGC_BuyAndUseRes; } set { onGC_BuyAndUseRes = value; } }
+		public OnLevelRewardGetReward OnLevelRewardGetReward { get { return onGC_LevelRewardGetRewardRes; } set { onGC_LevelRewardGetRewardRes = value; } }
+		public OnQueryLevelReward OnQueryLevelReward { get { return onGC_QueryLevelRewardRes; } set { onGC_QueryLevelRewardRes = value; } }
+		public OnSetZoneStatus OnSetZoneStatus { get { return onGC_SetZoneStatusRes; } set { onGC_SetZoneStatusRes = value; } }
+		public OnSetDungeonStatus OnSetDungeonStatus { get { return onGC_SetDungeonStatusRes; } set { onGC_SetDungeonStatusRes = value; } }
+		public OnSetDungeonDialogState OnSetDungeonDialogState { get { return onGC_SetDungeonDialogStateRes; } set { onGC_SetDungeonDialogStateRes = value; } }
+		public OnResetDungeonCompleteTimes OnResetDungeonCompleteTimes { get { return onGC_ResetDungeonCompleteTimesRes; } set { onGC_ResetDungeonCompleteTimesRes = value; } }
+		public OnDungeonGetReward OnDungeonGetReward { get { return onGC_DungeonGetRewardRes; } set { onGC_DungeonGetRewardRes = value; } }
+		public OnGetAuthCode OnGetAuthCode { get { return onGC_GetAuthCodeRes; } set { onGC_GetAuthCodeRes = value; } }
+		public OnResetPlayerInfo OnResetPlayerInfo { get { return onGC_ResetPlayerInfoRes; } set { onGC_ResetPlayerInfoRes = value; } }
+		public OnContinueCombat OnContinueCombat { get { return onGC_ContinueCombatRes; } set { onGC_ContinueCombatRes = value; } }
+		public OnClearContinueCombatCD OnClearContinueCombatCD { get { return onGC_ClearContinueCombatCDRes; } set { onGC_ClearContinueCombatCDRes = value; } }
+		public OnIC_ClientDisconnect OnIC_ClientDisconnect { get { return onIC_ClientDisconnectRes; } set { onIC_ClientDisconnectRes = value; } }
+		public OnRank OnRank { get { return onFC_RandRes; } set { onFC_RandRes = value; } }
+		public OnQueryArenaRank OnQueryArenaRank { get { return OnFC_QueryArenaRankRes; } set { OnFC_QueryArenaRankRes = value; } }
+		public OnArenaCombat OnArenaCombat { get { return OnFC_ArenaCombatRes; } set { OnFC_ArenaCombatRes = value; } }
+		public OnQueryPlayerInfo OnQueryPlayerInfo { get { return OnFC_QueryPlayerInfoRes; } set { OnFC_QueryPlayerInfoRes = value; } }
+		public OnQueryGradePoint OnQueryGradePoint { get { return onFC_QueryGradePointRes; } set { onFC_QueryGradePointRes = value; } }
+		public OnQueryStatisticReward OnQueryStatisticReward { get { return onFC_QueryStatisticRewardRes; } set { onFC_QueryStatisticRewardRes = value; } }
+		public OnGetStatisticReward OnGetStatisticReward { get { return onFC_GetStatisticRewardRes; } set { onFC_GetStatisticRewardRes = value; } }
+		public OnCombatTest OnCombatTest { get { return onFC_CombatTestRes; } set { onFC_CombatTestRes = value; } }
+		public OnAvatarMix OnAvatarMix { get { return onGC_AvatarMixRes; } set { onGC_AvatarMixRes = value; } }
 
 
 		/// <summary>
@@ -1483,6 +1465,9 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public void Initialize(bool pollingMode, bool useTypeMode)
 		{
+			transmitter.ClientHelper = this;
+			seri.Initialize(useTypeMode, this);
+
 			// netA and netI share one set of callbacks, so a callback cannot tell from its
 			// signature alone which manager raised it.
 			netA.NotifyConnected += OnMyConnected;
@@ -1517,253 +1502,255 @@ namespace WeldaNix.ClientHelper
 			// From here on, Initialize also creates the handlers that the Init_ methods of the
 			// feature parts build. Calling one of those Init_ methods afterwards replaces the
 			// instance with a fresh one.
-			ca_CCreateAccountReqHandler = new CA_CreateAccountReqHandler();
+			ca_CCreateAccountReqHandler = new CA_CreateAccountReqHandler(this, new Transmitter { ClientHelper = this });
 
-			ca_QueryManifestReqHandler = new CA_QueryManifestReqHandler();
+			ca_QueryManifestReqHandler = new CA_QueryManifestReqHandler(this, new Transmitter { ClientHelper = this });
 
-			ca_LoginReqHandler = new CA_LoginReqHandler();
+			ca_LoginReqHandler = new CA_LoginReqHandler(this, new Transmitter { ClientHelper = this });
 
-			ca_QuickLoginReqHandler = new CA_QuickLoginReqHandler();
+			ca_QuickLoginReqHandler = new CA_QuickLoginReqHandler(this, new Transmitter { ClientHelper = this });
 
-			ca_ResetPasswordReqHandler = new CA_ResetPasswordReqHandler();
+			ca_ResetPasswordReqHandler = new CA_ResetPasswordReqHandler(this, new Transmitter { ClientHelper = this });
 
-			ca_BindAccountReqHandler = new CA_BindAccountReqHandler();
+			ca_BindAccountReqHandler = new CA_BindAccountReqHandler(this, new Transmitter { ClientHelper = this });
 
-			ca_AuthActivityCodeReqHandler = new CA_AuthActivityCodeReqHandler();
+			ca_AuthActivityCodeReqHandler = new CA_AuthActivityCodeReqHandler(this, new Transmitter { ClientHelper = this });
 
-			ca_QueryAreaListReqHandler = new CA_QueryAreaListReqHandler();
+			ca_QueryAreaListReqHandler = new CA_QueryAreaListReqHandler(this, new Transmitter { ClientHelper = this });
 
-			cg_QueryInitInfoReqHandler = new CG_QueryInitInfoReqHandler();
+			cg_QueryInitInfoReqHandler = new CG_QueryInitInfoReqHandler(this, transmitter);
 
-			cg_TrainAvatarReqHandler = new CG_TrainAvatarReqHandler();
+			cg_TrainAvatarReqHandler = new CG_TrainAvatarReqHandler(this, transmitter);
 
-			cg_SaveTrainedAvatarReqHandler = new CG_SaveTrainedAvatarReqHandler();
+			cg_SaveTrainedAvatarReqHandler = new CG_SaveTrainedAvatarReqHandler(this, transmitter);
 
-			cg_UnsaveTrainedAvatarReqHandler = new CG_UnsaveTrainedAvatarReqHandler();
+			cg_UnsaveTrainedAvatarReqHandler = new CG_UnsaveTrainedAvatarReqHandler(this, transmitter);
 
-			cg_EatAvatarReqHandler = new CG_EatAvatarReqHandler();
+			cg_EatAvatarReqHandler = new CG_EatAvatarReqHandler(this, transmitter);
 
-			cg_BreakthoughtAvatarReqHandler = new CG_BreakthoughtAvatarReqHandler();
+			cg_BreakthoughtAvatarReqHandler = new CG_BreakthoughtAvatarReqHandler(this, transmitter);
 
-			cg_AvatarChangeReqHandler = new CG_AvatarChangeReqHandler();
+			cg_AvatarChangeReqHandler = new CG_AvatarChangeReqHandler(this, transmitter);
 
-			cg_CheerAvatarChangeReqHandler = new CG_CheerAvatarChangeReqHandler();
+			cg_CheerAvatarChangeReqHandler = new CG_CheerAvatarChangeReqHandler(this, transmitter);
 
-			cg_CheerPositionActiveReqHandler = new CG_CheerPositionActiveReqHandler();
+			cg_CheerPositionActiveReqHandler = new CG_CheerPositionActiveReqHandler(this, transmitter);
 
-			cg_SellItemReqHandler = new CG_SellItemReqHandler();
+			cg_SellItemReqHandler = new CG_SellItemReqHandler(this, transmitter);
 
-			cg_QueryGoodsListReqHandler = new CG_QueryGoodsListReqHandler();
+			cg_QueryGoodsListReqHandler = new CG_QueryGoodsListReqHandler(this, transmitter);
 
-			cg_BuyGoodsReqHandler = new CG_BuyGoodsReqHandler();
+			cg_BuyGoodsReqHandler = new CG_BuyGoodsReqHandler(this, transmitter);
 
-			cg_ConsumeItemReqHandler = new CG_ConsumeItemReqHandler();
+			cg_ConsumeItemReqHandler = new CG_ConsumeItemReqHandler(this, transmitter);
 
-			cg_QueryDungeonListReqHandler = new CG_QueryDungeonListReqHandler();
+			cg_QueryDungeonListReqHandler = new CG_QueryDungeonListReqHandler(this, transmitter);
 
-			cg_CombatReqHandler = new CG_CombatReqHandler();
+			cg_CombatReqHandler = new CG_CombatReqHandler(this, transmitter);
 
-			cg_NoviceCombatReqHandler = new CG_NoviceCombatReqHandler();
+			cg_NoviceCombatReqHandler = new CG_NoviceCombatReqHandler(this, transmitter);
 
-			cg_CompleteShowingReqHandler = new CG_CompleteShowingReqHandler();
+			cg_CompleteShowingReqHandler = new CG_CompleteShowingReqHandler(this, transmitter);
 
-			cg_QueryLastCombatReqHandler = new CG_QueryLastCombatReqHandler();
+			cg_QueryLastCombatReqHandler = new CG_QueryLastCombatReqHandler(this, transmitter);
 
-			cg_AvatarChangeSkillAndEquipReqHandler = new CG_AvatarChangeSkillAndEquipReqHandler();
+			cg_AvatarChangeSkillAndEquipReqHandler = new CG_AvatarChangeSkillAndEquipReqHandler(this, transmitter);
 
-			cg_ChangePositionsReqHandler = new CG_ChangePositionsReqHandler();
+			cg_ChangePositionsReqHandler = new CG_ChangePositionsReqHandler(this, transmitter);
 
-			cg_SendNotificationTokenHandler = new CG_SendNotificationTokenHandler();
+			cg_SendNotificationTokenHandler = new CG_SendNotificationTokenHandler(this, transmitter);
 
-			cg_BuyAndUseReqHandler = new CG_BuyAndUseReqHandler();
+			cg_BuyAndUseReqHandler = new CG_BuyAndUseReqHandler(this, transmitter);
 
-			cg_LevelRewardGetRewardReqHandler = new CG_LevelRewardGetRewardReqHandler();
+			cg_LevelRewardGetRewardReqHandler = new CG_LevelRewardGetRewardReqHandler(this, transmitter);
 
-			cg_QueryLevelRewardReqHandler = new CG_QueryLevelRewardReqHandler();
+			cg_QueryLevelRewardReqHandler = new CG_QueryLevelRewardReqHandler(this, transmitter);
 
-			cf_QueryGradePointReqHandler = new CF_QueryGradePointReqHandler();
+			cf_QueryGradePointReqHandler = new CF_QueryGradePointReqHandler(this, transmitter);
 
-			cg_SetZoneStatusReqHandler = new CG_SetZoneStatusReqHandler();
+			cg_SetZoneStatusReqHandler = new CG_SetZoneStatusReqHandler(this, transmitter);
 
-			cg_SetDungeonStatusReqHandler = new CG_SetDungeonStatusReqHandler();
+			cg_SetDungeonStatusReqHandler = new CG_SetDungeonStatusReqHandler(this, transmitter);
 
-			cg_SetDungeonDialogStateReqHandler = new CG_SetDungeonDialogStateReqHandler();
+			cg_SetDungeonDialogStateReqHandler = new CG_SetDungeonDialogStateReqHandler(this, transmitter);
 
-			cg_ResetDungeonCompleteTimesReqHandler = new CG_ResetDungeonCompleteTimesReqHandler();
+			cg_ResetDungeonCompleteTimesReqHandler = new CG_ResetDungeonCompleteTimesReqHandler(this, transmitter);
 
-			cg_DungeonGetRewardReqHandler = new CG_DungeonGetRewardReqHandler();
+			cg_DungeonGetRewardReqHandler = new CG_DungeonGetRewardReqHandler(this, transmitter);
 
-			cg_GetAuthCodeReqHandler = new CG_GetAuthCodeReqHandler();
+			cg_GetAuthCodeReqHandler = new CG_GetAuthCodeReqHandler(this, transmitter);
 
-			cg_ResetPlayerInfoReqHandler = new CG_ResetPlayerInfoReqHandler();
+			cg_ResetPlayerInfoReqHandler = new CG_ResetPlayerInfoReqHandler(this, transmitter);
 
-			cg_QueryExchangeListReqHandler = new CG_QueryExchangeListReqHandler();
+			cg_QueryExchangeListReqHandler = new CG_QueryExchangeListReqHandler(this, transmitter);
 
-			cg_ExchangeReqHandler = new CG_ExchangeReqHandler();
+			cg_ExchangeReqHandler = new CG_ExchangeReqHandler(this, transmitter);
 
-			cg_QueryFirstGetListReqHandler = new CG_QueryFirstGetListReqHandler();
+			cg_QueryFirstGetListReqHandler = new CG_QueryFirstGetListReqHandler(this, transmitter);
 
-			cg_FirstGetRewardReqHandler = new CG_FirstGetRewardReqHandler();
+			cg_FirstGetRewardReqHandler = new CG_FirstGetRewardReqHandler(this, transmitter);
 
-			cg_ContinueCombatReqHandler = new CG_ContinueCombatReqHandler();
+			cg_ContinueCombatReqHandler = new CG_ContinueCombatReqHandler(this, transmitter);
 
-			cg_ClearContinueCombatCDReqHandler = new CG_ClearContinueCombatCDReqHandler();
+			cg_ClearContinueCombatCDReqHandler = new CG_ClearContinueCombatCDReqHandler(this, transmitter);
 
-			cg_GiveFiveStarsEvaluateReqHandler = new CG_GiveFiveStarsEvaluateReqHandler();
+			cg_GiveFiveStarsEvaluateReqHandler = new CG_GiveFiveStarsEvaluateReqHandler(this, transmitter);
 
-			cg_AvatarMixReqHandler = new CG_AvatarMixReqHandler();
+			cg_AvatarMixReqHandler = new CG_AvatarMixReqHandler(this, transmitter);
 
-			ci_AuthTokenReqHandler = new CI_AuthTokenReqHandler();
+			ci_AuthTokenReqHandler = new CI_AuthTokenReqHandler(this, transmitter);
 
-			cf_RankReqHandler = new CF_RankReqHandler();
+			ic_Disconnect = new IC_Disconnect(this, transmitter);
 
-			cf_QueryArenaRankReqHandler = new CF_QueryArenaRankReqHandler();
+			cf_RankReqHandler = new CF_RankReqHandler(this, transmitter);
 
-			cf_ArenaCombatReqHandler = new CF_ArenaCombatReqHandler();
+			cf_QueryArenaRankReqHandler = new CF_QueryArenaRankReqHandler(this, transmitter);
 
-			cf_QueryPlayerInfoReqHandler = new CF_QueryPlayerInfoReqHandler();
+			cf_ArenaCombatReqHandler = new CF_ArenaCombatReqHandler(this, transmitter);
 
-			cf_QueryStatisticRewardReqHandler = new CF_QueryStatisticRewardReqHandler();
+			cf_QueryPlayerInfoReqHandler = new CF_QueryPlayerInfoReqHandler(this, transmitter);
 
-			cf_GetStatisticRewardReqHandler = new CF_GetStatisticRewardReqHandler();
+			cf_QueryStatisticRewardReqHandler = new CF_QueryStatisticRewardReqHandler(this, transmitter);
 
-			cf_CombatTestReqHandler = new CF_CombatTestReqHandler();
+			cf_GetStatisticRewardReqHandler = new CF_GetStatisticRewardReqHandler(this, transmitter);
+
+			cf_CombatTestReqHandler = new CF_CombatTestReqHandler(this, transmitter);
 
 
 			// cg_ApplePurchaseReqHandler
-			cg_ApplePurchaseReqHandler = new CG_ApplePurchaseReqHandler();
+			cg_ApplePurchaseReqHandler = new CG_ApplePurchaseReqHandler(this, transmitter);
 
 
 			// This block creates the same handlers as Init_Activity, so the activity handlers
 			// exist even if Init_Activity is never called.
-			cg_GetFixedTimeActivityRewardReqHandler = new CG_GetFixedTimeActivityRewardReqHandler();
+			cg_GetFixedTimeActivityRewardReqHandler = new CG_GetFixedTimeActivityRewardReqHandler(this, transmitter);
 
-			cg_SignInContinueActivityReqHandler = new CG_SignInContinueActivityReqHandler();
-			gc_SyncSignInContinueActivityCount = new GC_SyncSignInContinueActivityCount();
+			cg_SignInContinueActivityReqHandler = new CG_SignInContinueActivityReqHandler(this, transmitter);
+			gc_SyncSignInContinueActivityCount = new GC_SyncSignInContinueActivityCount(this);
 
-			cg_DrawLotteryReqHandler = new CG_DrawLotteryReqHandler();
+			cg_DrawLotteryReqHandler = new CG_DrawLotteryReqHandler(this, transmitter);
 
-			cf_QueryTreasureBowlInfoReqHandler = new CF_QueryTreasureBowlInfoReqHandler();
-
-
-			cf_PayAndGetRealMoneyReqHandler = new CF_PayAndGetRealMoneyReqHandler();
-
-			cg_PickStartServerRewardReqHandler = new CG_PickStartServerRewardReqHandler();
-
-			cg_GetLotteryListHandler = new CG_GetLotteryListHandler();
-
-			cg_CycleQueryInfoReqHandler = new CG_CycleQueryInfoReqHandler();
-
-			cg_CycleRandomAndMoveReqHandler = new CG_CycleRandomAndMoveReqHandler();
-
-			cg_SinglePurchasePickReqHandler = new CG_SinglePurchasePickReqHandler();
-
-			cg_SinglePurchaseQueryReqHandler = new CG_SinglePurchaseQueryReqHandler();
-
-			gc_SinglePurchaseCanPickNotifyHandler = new GC_SinglePurchaseCanPickNotifyHandler();
-
-			cg_MonthCardPickRewardReqHandler = new CG_MonthCardPickRewardReqHandler();
-
-			cg_QueryJiangHuWelfareDataReqHandler = new CG_QueryJiangHuWelfareDataReqHandler();
-
-			cg_GetJiangHuWelfareReqHandler = new CG_GetJiangHuWelfareReqHandler();
+			cf_QueryTreasureBowlInfoReqHandler = new CF_QueryTreasureBowlInfoReqHandler(this, transmitter);
 
 
-			cg_LotteryAccumulatePickReqHandler = new CG_LotteryAccumulatePickReqHandler();
+			cf_PayAndGetRealMoneyReqHandler = new CF_PayAndGetRealMoneyReqHandler(this, transmitter);
+
+			cg_PickStartServerRewardReqHandler = new CG_PickStartServerRewardReqHandler(this, transmitter);
+
+			cg_GetLotteryListHandler = new CG_GetLotteryListHandler(this, transmitter);
+
+			cg_CycleQueryInfoReqHandler = new CG_CycleQueryInfoReqHandler(this, transmitter);
+
+			cg_CycleRandomAndMoveReqHandler = new CG_CycleRandomAndMoveReqHandler(this, transmitter);
+
+			cg_SinglePurchasePickReqHandler = new CG_SinglePurchasePickReqHandler(this, transmitter);
+
+			cg_SinglePurchaseQueryReqHandler = new CG_SinglePurchaseQueryReqHandler(this, transmitter);
+
+			gc_SinglePurchaseCanPickNotifyHandler = new GC_SinglePurchaseCanPickNotifyHandler(this);
+
+			cg_MonthCardPickRewardReqHandler = new CG_MonthCardPickRewardReqHandler(this, transmitter);
+
+			cg_QueryJiangHuWelfareDataReqHandler = new CG_QueryJiangHuWelfareDataReqHandler(this, transmitter);
+
+			cg_GetJiangHuWelfareReqHandler = new CG_GetJiangHuWelfareReqHandler(this, transmitter);
+
+
+			cg_LotteryAccumulatePickReqHandler = new CG_LotteryAccumulatePickReqHandler(this, transmitter);
 
 
 
-			cg_GetTaobaoListHandler = new CG_GetTaobaoListHandler();
+			cg_GetTaobaoListHandler = new CG_GetTaobaoListHandler(this, transmitter);
 
-			cg_DrawTaobaoReqHandler = new CG_DrawTaobaoReqHandler();
+			cg_DrawTaobaoReqHandler = new CG_DrawTaobaoReqHandler(this, transmitter);
 
-			cg_TaobaoAccumulatePickReqHandler = new CG_TaobaoAccumulatePickReqHandler();
+			cg_TaobaoAccumulatePickReqHandler = new CG_TaobaoAccumulatePickReqHandler(this, transmitter);
 
 
-			cg_StoneAttachReqHandler = new CG_StoneAttachReqHandler();
+			cg_StoneAttachReqHandler = new CG_StoneAttachReqHandler(this, transmitter);
 
-			cg_StoneRemoveQueryPreviewReqHandler = new CG_StoneRemoveQueryPreviewReqHandler();
+			cg_StoneRemoveQueryPreviewReqHandler = new CG_StoneRemoveQueryPreviewReqHandler(this, transmitter);
 
-			cg_StoneRemoveReqHandler = new CG_StoneRemoveReqHandler();
+			cg_StoneRemoveReqHandler = new CG_StoneRemoveReqHandler(this, transmitter);
 
 
 			// Exception 添加
-			returnExceptionCallbackHandler = new ReturnExceptionCallbackHandler();
+			returnExceptionCallbackHandler = new ReturnExceptionCallbackHandler(this);
 
-			cg_QueryFeedBackMessageListReqHandler = new CG_QueryFeedBackMessageListReqHandler();
-			gc_FeedBackSyncHandler = new GC_FeedBackSyncHandler();
+			cg_QueryFeedBackMessageListReqHandler = new CG_QueryFeedBackMessageListReqHandler(this, transmitter);
+			gc_FeedBackSyncHandler = new GC_FeedBackSyncHandler(this);
 
-			cg_AvatarChangeNameReqHandler = new CG_AvatarChangeNameReqHandler();
-			cg_AvatarRecoverNameReqHandler = new CG_AvatarRecoverNameReqHandler();
+			cg_AvatarChangeNameReqHandler = new CG_AvatarChangeNameReqHandler(this, transmitter);
+			cg_AvatarRecoverNameReqHandler = new CG_AvatarRecoverNameReqHandler(this, transmitter);
 
-			cf_MineQueryReqHandler = new CF_MineQueryReqHandler();
+			cf_MineQueryReqHandler = new CF_MineQueryReqHandler(this, transmitter);
 
-			cf_MineRobReqHandler = new CF_MineRobReqHandler();
+			cf_MineRobReqHandler = new CF_MineRobReqHandler(this, transmitter);
 
-			cf_MineChangeAssistFriendReqHandler = new CF_MineChangeAssistFriendReqHandler();
+			cf_MineChangeAssistFriendReqHandler = new CF_MineChangeAssistFriendReqHandler(this, transmitter);
 
-			cf_MineFetchGameMoneyReqHandler = new CF_MineFetchGameMoneyReqHandler();
+			cf_MineFetchGameMoneyReqHandler = new CF_MineFetchGameMoneyReqHandler(this, transmitter);
 
-			cg_InvitationCodeQueryReqHandler = new CG_InvitationCodeQueryReqHandler();
+			cg_InvitationCodeQueryReqHandler = new CG_InvitationCodeQueryReqHandler(this, transmitter);
 
-			cg_PickInviteCodeRewardReqHandler = new CG_PickInviteCodeRewardReqHandler();
+			cg_PickInviteCodeRewardReqHandler = new CG_PickInviteCodeRewardReqHandler(this, transmitter);
 
-			cg_GetLevelUpRewardHandler = new CG_GetLevelUpRewardHandler();
+			cg_GetLevelUpRewardHandler = new CG_GetLevelUpRewardHandler(this, transmitter);
 
-			cf_DeleteEmailReqHandler = new CF_DeleteEmailReqHandler();
+			cf_DeleteEmailReqHandler = new CF_DeleteEmailReqHandler(this, transmitter);
 
-			cf_GetAttachmentsReqHandler = new CF_GetAttachmentsReqHandler();
+			cf_GetAttachmentsReqHandler = new CF_GetAttachmentsReqHandler(this, transmitter);
 
-			cf_QueryEmailListInfoReqHandler = new CF_QueryEmailListInfoReqHandler();
+			cf_QueryEmailListInfoReqHandler = new CF_QueryEmailListInfoReqHandler(this, transmitter);
 
-			cf_QuerySingleEmailListInfoReqHandler = new CF_QuerySingleEmailListInfoReqHandler();
+			cf_QuerySingleEmailListInfoReqHandler = new CF_QuerySingleEmailListInfoReqHandler(this, transmitter);
 
 			// This sync handler is created together with the email request handlers, the same way
 			// Init_Email does it.
-			syncNewEmailCount = new SyncNewEmailCount();
+			syncNewEmailCount = new SyncNewEmailCount(this);
 
 
 			//cg_SignInReqHandler
-			cg_SignInReqHandler = new CG_SignInReqHandler();
+			cg_SignInReqHandler = new CG_SignInReqHandler(this, transmitter);
 
 			//notice
-			cg_NoticeReqHandler = new CG_NoticeReqHandler();
-			cg_ImgNoticeCheckReqHandler = new CG_ImgNoticeCheckReqHandler();
+			cg_NoticeReqHandler = new CG_NoticeReqHandler(this, transmitter);
+			cg_ImgNoticeCheckReqHandler = new CG_ImgNoticeCheckReqHandler(this, transmitter);
 
-			cf_ChangeNameReqHandler = new CF_ChangeNameReqHandler();
+			cf_ChangeNameReqHandler = new CF_ChangeNameReqHandler(this, transmitter);
 
 
-			cg_UcVipPickRewardReqHandler = new CG_UcVipPickRewardReqHandler();
+			cg_UcVipPickRewardReqHandler = new CG_UcVipPickRewardReqHandler(this, transmitter);
 
-			cg_QueryGoodsConfigReqHandler = new CG_QueryGoodsConfigReqHandler();
+			cg_QueryGoodsConfigReqHandler = new CG_QueryGoodsConfigReqHandler(this, transmitter);
 
-			cf_WorldBoss_QueryReqHandler = new CF_WorldBoss_QueryReqHandler();
+			cf_WorldBoss_QueryReqHandler = new CF_WorldBoss_QueryReqHandler(this, transmitter);
 
-			cf_WorldBoss_StopAutoBattleReqHandler = new CF_WorldBoss_StopAutoBattleReqHandler();
+			cf_WorldBoss_StopAutoBattleReqHandler = new CF_WorldBoss_StopAutoBattleReqHandler(this, transmitter);
 
-			cf_WorldBoss_EnterViewReqHandler = new CF_WorldBoss_EnterViewReqHandler();
+			cf_WorldBoss_EnterViewReqHandler = new CF_WorldBoss_EnterViewReqHandler(this, transmitter);
 
-			cf_WorldBoss_LeaveViewReqHandler = new CF_WorldBoss_LeaveViewReqHandler();
+			cf_WorldBoss_LeaveViewReqHandler = new CF_WorldBoss_LeaveViewReqHandler(this, transmitter);
 
-			cf_WorldBoss_ViewBattleRankReqHandler = new CF_WorldBoss_ViewBattleRankReqHandler();
+			cf_WorldBoss_ViewBattleRankReqHandler = new CF_WorldBoss_ViewBattleRankReqHandler(this, transmitter);
 
-			cf_WorldBoss_ViewBattleReqHandler = new CF_WorldBoss_ViewBattleReqHandler();
+			cf_WorldBoss_ViewBattleReqHandler = new CF_WorldBoss_ViewBattleReqHandler(this, transmitter);
 
-			cf_WorldBoss_ExcitationReqHandler = new CF_WorldBoss_ExcitationReqHandler();
+			cf_WorldBoss_ExcitationReqHandler = new CF_WorldBoss_ExcitationReqHandler(this, transmitter);
 
-			cf_WorldBoss_BattleReqHandler = new CF_WorldBoss_BattleReqHandler();
+			cf_WorldBoss_BattleReqHandler = new CF_WorldBoss_BattleReqHandler(this, transmitter);
 
-			cf_WorldBoss_BattleResultReqHandler = new CF_WorldBoss_BattleResultReqHandler();
+			cf_WorldBoss_BattleResultReqHandler = new CF_WorldBoss_BattleResultReqHandler(this, transmitter);
 
-			cf_WorldBoss_RespawnReqHandler = new CF_WorldBoss_RespawnReqHandler();
+			cf_WorldBoss_RespawnReqHandler = new CF_WorldBoss_RespawnReqHandler(this, transmitter);
 		
-			cf_WorldBoss_ActivityNotifyReqHandler = new CF_WorldBoss_ActivityNotifyReqHandler();
+			cf_WorldBoss_ActivityNotifyReqHandler = new CF_WorldBoss_ActivityNotifyReqHandler(this, transmitter);
 
-			cf_WorldBoss_EnterOrLeaveMainViewReqHandler = new CF_WorldBoss_EnterOrLeaveMainViewReqHandler();
+			cf_WorldBoss_EnterOrLeaveMainViewReqHandler = new CF_WorldBoss_EnterOrLeaveMainViewReqHandler(this, transmitter);
 
-			cg_SkillChangeReqHandler = new CG_SkillChangeReqHandler();
+			cg_SkillChangeReqHandler = new CG_SkillChangeReqHandler(this, transmitter);
 
-			cg_SkillEatReqHandler = new CG_SkillEatReqHandler();
+			cg_SkillEatReqHandler = new CG_SkillEatReqHandler(this, transmitter);
 		}
 		#endregion Base
 
@@ -1773,11 +1760,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnApplePurchase onGC_ApplePurchaseRes = null;
 
-		public OnApplePurchase OnApplePurchase { set { onGC_ApplePurchaseRes = value; } }
+		public OnApplePurchase OnApplePurchase { get { return onGC_ApplePurchaseRes; } set { onGC_ApplePurchaseRes = value; } }
 
 		public void Init_ApplePurchase()
 		{
-			cg_ApplePurchaseReqHandler = new CG_ApplePurchaseReqHandler();
+			cg_ApplePurchaseReqHandler = new CG_ApplePurchaseReqHandler(this, transmitter);
 		}
 		#endregion Part#ApplePurchase
 
@@ -1829,29 +1816,26 @@ namespace WeldaNix.ClientHelper
 		private OnDrawTaobao onGC_DrawTaobaoRes = null;
 		private OnTaobaoAccumulatePick onGC_TaobaoAccumulatePickRes = null;
 
-		public OnLotteryAccumulatePick OnLotteryAccumulatePick { set { onGC_LotteryAccumulatePick = value; } }
-		public OnQueryJiangHuWelfareInfo OnQueryJiangHuWelfareInfo { set { onGC_QueryJiangHuWelfare = value; } }
-		public OnGetJiangHuWelfare OnGetJiangHuWelfare { set { onGC_GetJiangHuWelfare = value; } }
-		public OnMonthCardPick OnMonthCardPick { set { onGC_MonthCardPick = value; } }
-		public OnSinglePurchaseQuery OnSinglePurchaseQuery { set { onGC_SinglePurchaseQuery = value; } }
-		public OnSinglePurchasePick OnSinglePurchasePick { set { onGC_SinglePurchasePick = value; } }
-		public OnSinglePurchaseCanPickNotify OnSinglePurchaseCanPickNotify { set { onGC_SinglePurchaseCanPickNotify = value; } }
-		public OnCycleQueryInfo OnCycleQueryInfo { set { onGC_CycleQueryInfo = value; } }
-		public OnCycleRandomAndMove OnCycleRandomAndMove { set { onGC_CycleRandomAndMove = value; } }
-		public OnGetLotteryList OnGetLotteryList { set { onGC_GetLotteryList = value; } }
-		public OnQueryTreasureBowlInfo OnQueryTreasureBowlInfo { set { onGC_QueryTreasureBowlInfo = value; } }
-		public OnPayAndGetRealMoney OnPayAndGetRealMoney { set { onGC_PayAndGetRealMoney = value; } }
-		public OnGetFixedTimeActivityReward OnGetFixedTimeActivityReward { set { onGC_GetFixedTimeActivityReward = value; } }
-		public OnSignInContinueActivity OnSignInContinueActivity { set { onGC_SignInContinueActivity = value; } }
-		/// <summary>
-		/// Getter only, so this callback cannot be assigned through the property.
-		/// </summary>
-		public OnSyncSignInContinueActivityCount OnSyncSignInContinueActivityCount { get { return onGC_SyncSignInContinueActivityCount; } }
-		public OnDrawLottery OnDrawLottery { set { onGC_DrawLotteryRes = value; } }
-		public OnPickStartServerReward OnPickStartServerReward { set { onGC_PickStartServerRewardRes = value; } }
-		public OnGetTaobaoList OnGetTaobaoList { set { onGC_GetTaobaoListRes = value; } }
-		public OnDrawTaobao OnDrawTaobao { set { onGC_DrawTaobaoRes = value; } }
-		public OnTaobaoAccumulatePick OnTaobaoAccumulatePick { set { onGC_TaobaoAccumulatePickRes = value; } }
+		public OnLotteryAccumulatePick OnLotteryAccumulatePick { get { return onGC_LotteryAccumulatePick; } set { onGC_LotteryAccumulatePick = value; } }
+		public OnQueryJiangHuWelfareInfo OnQueryJiangHuWelfareInfo { get { return onGC_QueryJiangHuWelfare; } set { onGC_QueryJiangHuWelfare = value; } }
+		public OnGetJiangHuWelfare OnGetJiangHuWelfare { get { return onGC_GetJiangHuWelfare; } set { onGC_GetJiangHuWelfare = value; } }
+		public OnMonthCardPick OnMonthCardPick { get { return onGC_MonthCardPick; } set { onGC_MonthCardPick = value; } }
+		public OnSinglePurchaseQuery OnSinglePurchaseQuery { get { return onGC_SinglePurchaseQuery; } set { onGC_SinglePurchaseQuery = value; } }
+		public OnSinglePurchasePick OnSinglePurchasePick { get { return onGC_SinglePurchasePick; } set { onGC_SinglePurchasePick = value; } }
+		public OnSinglePurchaseCanPickNotify OnSinglePurchaseCanPickNotify { get { return onGC_SinglePurchaseCanPickNotify; } set { onGC_SinglePurchaseCanPickNotify = value; } }
+		public OnCycleQueryInfo OnCycleQueryInfo { get { return onGC_CycleQueryInfo; } set { onGC_CycleQueryInfo = value; } }
+		public OnCycleRandomAndMove OnCycleRandomAndMove { get { return onGC_CycleRandomAndMove; } set { onGC_CycleRandomAndMove = value; } }
+		public OnGetLotteryList OnGetLotteryList { get { return onGC_GetLotteryList; } set { onGC_GetLotteryList = value; } }
+		public OnQueryTreasureBowlInfo OnQueryTreasureBowlInfo { get { return onGC_QueryTreasureBowlInfo; } set { onGC_QueryTreasureBowlInfo = value; } }
+		public OnPayAndGetRealMoney OnPayAndGetRealMoney { get { return onGC_PayAndGetRealMoney; } set { onGC_PayAndGetRealMoney = value; } }
+		public OnGetFixedTimeActivityReward OnGetFixedTimeActivityReward { get { return onGC_GetFixedTimeActivityReward; } set { onGC_GetFixedTimeActivityReward = value; } }
+		public OnSignInContinueActivity OnSignInContinueActivity { get { return onGC_SignInContinueActivity; } set { onGC_SignInContinueActivity = value; } }
+		public OnSyncSignInContinueActivityCount OnSyncSignInContinueActivityCount { get { return onGC_SyncSignInContinueActivityCount; } set { onGC_SyncSignInContinueActivityCount = value; } }
+		public OnDrawLottery OnDrawLottery { get { return onGC_DrawLotteryRes; } set { onGC_DrawLotteryRes = value; } }
+		public OnPickStartServerReward OnPickStartServerReward { get { return onGC_PickStartServerRewardRes; } set { onGC_PickStartServerRewardRes = value; } }
+		public OnGetTaobaoList OnGetTaobaoList { get { return onGC_GetTaobaoListRes; } set { onGC_GetTaobaoListRes = value; } }
+		public OnDrawTaobao OnDrawTaobao { get { return onGC_DrawTaobaoRes; } set { onGC_DrawTaobaoRes = value; } }
+		public OnTaobaoAccumulatePick OnTaobaoAccumulatePick { get { return onGC_TaobaoAccumulatePickRes; } set { onGC_TaobaoAccumulatePickRes = value; } }
 
 		/// <summary>
 		/// Initialize creates these same handlers, so calling this afterwards swaps in new
@@ -1859,44 +1843,44 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public void Init_Activity()
 		{
-			cg_GetFixedTimeActivityRewardReqHandler = new CG_GetFixedTimeActivityRewardReqHandler();
+			cg_GetFixedTimeActivityRewardReqHandler = new CG_GetFixedTimeActivityRewardReqHandler(this, transmitter);
 
-			cg_SignInContinueActivityReqHandler = new CG_SignInContinueActivityReqHandler();
-			gc_SyncSignInContinueActivityCount = new GC_SyncSignInContinueActivityCount();
+			cg_SignInContinueActivityReqHandler = new CG_SignInContinueActivityReqHandler(this, transmitter);
+			gc_SyncSignInContinueActivityCount = new GC_SyncSignInContinueActivityCount(this);
 
-			cg_DrawLotteryReqHandler = new CG_DrawLotteryReqHandler();
+			cg_DrawLotteryReqHandler = new CG_DrawLotteryReqHandler(this, transmitter);
 
-			cf_QueryTreasureBowlInfoReqHandler = new CF_QueryTreasureBowlInfoReqHandler();
+			cf_QueryTreasureBowlInfoReqHandler = new CF_QueryTreasureBowlInfoReqHandler(this, transmitter);
 
-			cf_PayAndGetRealMoneyReqHandler = new CF_PayAndGetRealMoneyReqHandler();
+			cf_PayAndGetRealMoneyReqHandler = new CF_PayAndGetRealMoneyReqHandler(this, transmitter);
 
-			cg_PickStartServerRewardReqHandler = new CG_PickStartServerRewardReqHandler();
+			cg_PickStartServerRewardReqHandler = new CG_PickStartServerRewardReqHandler(this, transmitter);
 
-			cg_GetLotteryListHandler = new CG_GetLotteryListHandler();
+			cg_GetLotteryListHandler = new CG_GetLotteryListHandler(this, transmitter);
 
-			cg_CycleQueryInfoReqHandler = new CG_CycleQueryInfoReqHandler();
+			cg_CycleQueryInfoReqHandler = new CG_CycleQueryInfoReqHandler(this, transmitter);
 
-			cg_CycleRandomAndMoveReqHandler = new CG_CycleRandomAndMoveReqHandler();
+			cg_CycleRandomAndMoveReqHandler = new CG_CycleRandomAndMoveReqHandler(this, transmitter);
 
-			cg_SinglePurchasePickReqHandler = new CG_SinglePurchasePickReqHandler();
+			cg_SinglePurchasePickReqHandler = new CG_SinglePurchasePickReqHandler(this, transmitter);
 
-			cg_SinglePurchaseQueryReqHandler = new CG_SinglePurchaseQueryReqHandler();
+			cg_SinglePurchaseQueryReqHandler = new CG_SinglePurchaseQueryReqHandler(this, transmitter);
 
-			gc_SinglePurchaseCanPickNotifyHandler = new GC_SinglePurchaseCanPickNotifyHandler();
+			gc_SinglePurchaseCanPickNotifyHandler = new GC_SinglePurchaseCanPickNotifyHandler(this);
 
-			cg_MonthCardPickRewardReqHandler = new CG_MonthCardPickRewardReqHandler();
+			cg_MonthCardPickRewardReqHandler = new CG_MonthCardPickRewardReqHandler(this, transmitter);
 
-			cg_QueryJiangHuWelfareDataReqHandler = new CG_QueryJiangHuWelfareDataReqHandler();
+			cg_QueryJiangHuWelfareDataReqHandler = new CG_QueryJiangHuWelfareDataReqHandler(this, transmitter);
 
-			cg_GetJiangHuWelfareReqHandler = new CG_GetJiangHuWelfareReqHandler();
+			cg_GetJiangHuWelfareReqHandler = new CG_GetJiangHuWelfareReqHandler(this, transmitter);
 
-			cg_LotteryAccumulatePickReqHandler = new CG_LotteryAccumulatePickReqHandler();
+			cg_LotteryAccumulatePickReqHandler = new CG_LotteryAccumulatePickReqHandler(this, transmitter);
 
-			cg_GetTaobaoListHandler = new CG_GetTaobaoListHandler();
+			cg_GetTaobaoListHandler = new CG_GetTaobaoListHandler(this, transmitter);
 
-			cg_DrawTaobaoReqHandler = new CG_DrawTaobaoReqHandler();
+			cg_DrawTaobaoReqHandler = new CG_DrawTaobaoReqHandler(this, transmitter);
 
-			cg_TaobaoAccumulatePickReqHandler = new CG_TaobaoAccumulatePickReqHandler();
+			cg_TaobaoAccumulatePickReqHandler = new CG_TaobaoAccumulatePickReqHandler(this, transmitter);
 		}
 		#endregion Part#Activity
 
@@ -1910,17 +1894,17 @@ namespace WeldaNix.ClientHelper
 		private OnStoneRemoveQueryPreview onGC_StoneRemoveQueryPreview = null;
 		private OnStoneRemove onGC_StoneRemove = null;
 
-		public OnStoneAttach OnStoneAttach { set { onGC_StoneAttach = value; } }
-		public OnStoneRemoveQueryPreview OnStoneRemoveQueryPreview { set { onGC_StoneRemoveQueryPreview = value; } }
-		public OnStoneRemove OnStoneRemove { set { onGC_StoneRemove = value; } }
+		public OnStoneAttach OnStoneAttach { get { return onGC_StoneAttach; } set { onGC_StoneAttach = value; } }
+		public OnStoneRemoveQueryPreview OnStoneRemoveQueryPreview { get { return onGC_StoneRemoveQueryPreview; } set { onGC_StoneRemoveQueryPreview = value; } }
+		public OnStoneRemove OnStoneRemove { get { return onGC_StoneRemove; } set { onGC_StoneRemove = value; } }
 
 		public void Init_Stone()
 		{
-			cg_StoneAttachReqHandler = new CG_StoneAttachReqHandler();
+			cg_StoneAttachReqHandler = new CG_StoneAttachReqHandler(this, transmitter);
 
-			cg_StoneRemoveQueryPreviewReqHandler = new CG_StoneRemoveQueryPreviewReqHandler();
+			cg_StoneRemoveQueryPreviewReqHandler = new CG_StoneRemoveQueryPreviewReqHandler(this, transmitter);
 
-			cg_StoneRemoveReqHandler = new CG_StoneRemoveReqHandler();
+			cg_StoneRemoveReqHandler = new CG_StoneRemoveReqHandler(this, transmitter);
 		}
 		#endregion Part#Stone
 
@@ -1930,11 +1914,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnReturnExceptionCallback onReturnExceptionCallback = null;
 
-		public OnReturnExceptionCallback OnReturnExceptionCallback { set { onReturnExceptionCallback = value; } }
+		public OnReturnExceptionCallback OnReturnExceptionCallback { get { return onReturnExceptionCallback; } set { onReturnExceptionCallback = value; } }
 
 		public void Init_ExceptionCallback()
 		{
-			returnExceptionCallbackHandler = new ReturnExceptionCallbackHandler();
+			returnExceptionCallbackHandler = new ReturnExceptionCallbackHandler(this);
 		}
 		#endregion Part#ExceptionCallback
 
@@ -1946,13 +1930,13 @@ namespace WeldaNix.ClientHelper
 		private OnFeedBackMessageListQuery OnFeedBackMessageListQueryRes = null;
 		private OnFeedBackSync OnFeedBackSyncRes = null;
 
-		public OnFeedBackMessageListQuery OnFeedBackMessageListQuery { set { OnFeedBackMessageListQueryRes = value; } }
-		public OnFeedBackSync OnFeedBackSync { set { OnFeedBackSyncRes = value; } }
+		public OnFeedBackMessageListQuery OnFeedBackMessageListQuery { get { return OnFeedBackMessageListQueryRes; } set { OnFeedBackMessageListQueryRes = value; } }
+		public OnFeedBackSync OnFeedBackSync { get { return OnFeedBackSyncRes; } set { OnFeedBackSyncRes = value; } }
 
 		public void Init_FeedBack()
 		{
-			cg_QueryFeedBackMessageListReqHandler = new CG_QueryFeedBackMessageListReqHandler();
-			gc_FeedBackSyncHandler = new GC_FeedBackSyncHandler();
+			cg_QueryFeedBackMessageListReqHandler = new CG_QueryFeedBackMessageListReqHandler(this, transmitter);
+			gc_FeedBackSyncHandler = new GC_FeedBackSyncHandler(this);
 		}
 		#endregion Part#FeedBack
 
@@ -1964,13 +1948,13 @@ namespace WeldaNix.ClientHelper
 		private OnAvatarChangeName OnAvatarChangeNameRes = null;
 		private OnAvatarRecoverName OnAvatarRecoverNameRes = null;
 
-		public OnAvatarChangeName OnAvatarChangeName { set { OnAvatarChangeNameRes = value; } }
-		public OnAvatarRecoverName OnAvatarRecoverName { set { OnAvatarRecoverNameRes = value; } }
+		public OnAvatarChangeName OnAvatarChangeName { get { return OnAvatarChangeNameRes; } set { OnAvatarChangeNameRes = value; } }
+		public OnAvatarRecoverName OnAvatarRecoverName { get { return OnAvatarRecoverNameRes; } set { OnAvatarRecoverNameRes = value; } }
 
 		public void Init_AvatarChangeName()
 		{
-			cg_AvatarChangeNameReqHandler = new CG_AvatarChangeNameReqHandler();
-			cg_AvatarRecoverNameReqHandler = new CG_AvatarRecoverNameReqHandler();
+			cg_AvatarChangeNameReqHandler = new CG_AvatarChangeNameReqHandler(this, transmitter);
+			cg_AvatarRecoverNameReqHandler = new CG_AvatarRecoverNameReqHandler(this, transmitter);
 		}
 		#endregion Part#AvatarChangeName
 
@@ -1986,20 +1970,20 @@ namespace WeldaNix.ClientHelper
 		private OnMineChangeAssisFriend OnFC_MineChangeAssistFriend = null;
 		private OnMineFetchGameMoney OnFC_MineFetchGameMoney = null;
 
-		public OnMineQuery OnMineQuery { set { OnFC_MineQuery = value; } }
-		public OnMineRob OnMineRob { set { OnFC_MineRob = value; } }
-		public OnMineChangeAssisFriend OnMineChangeAssisFriend { set { OnFC_MineChangeAssistFriend = value; } }
-		public OnMineFetchGameMoney OnMineFetchGameMoney { set { OnFC_MineFetchGameMoney = value; } }
+		public OnMineQuery OnMineQuery { get { return OnFC_MineQuery; } set { OnFC_MineQuery = value; } }
+		public OnMineRob OnMineRob { get { return OnFC_MineRob; } set { OnFC_MineRob = value; } }
+		public OnMineChangeAssisFriend OnMineChangeAssisFriend { get { return OnFC_MineChangeAssistFriend; } set { OnFC_MineChangeAssistFriend = value; } }
+		public OnMineFetchGameMoney OnMineFetchGameMoney { get { return OnFC_MineFetchGameMoney; } set { OnFC_MineFetchGameMoney = value; } }
 
 		public void Init_Mine()
 		{
-			cf_MineQueryReqHandler = new CF_MineQueryReqHandler();
+			cf_MineQueryReqHandler = new CF_MineQueryReqHandler(this, transmitter);
 
-			cf_MineRobReqHandler = new CF_MineRobReqHandler();
+			cf_MineRobReqHandler = new CF_MineRobReqHandler(this, transmitter);
 
-			cf_MineChangeAssistFriendReqHandler = new CF_MineChangeAssistFriendReqHandler();
+			cf_MineChangeAssistFriendReqHandler = new CF_MineChangeAssistFriendReqHandler(this, transmitter);
 
-			cf_MineFetchGameMoneyReqHandler = new CF_MineFetchGameMoneyReqHandler();
+			cf_MineFetchGameMoneyReqHandler = new CF_MineFetchGameMoneyReqHandler(this, transmitter);
 		}
 		#endregion Part#Mine
 
@@ -2013,14 +1997,14 @@ namespace WeldaNix.ClientHelper
 		private CG_PickInviteCodeRewardReqHandler cg_PickInviteCodeRewardReqHandler = null;
 		private OnPickInviteCodeRewardRes OnGC_PickInviteCodeRewardRes = null;
 
-		public OnQueryInviteCodeInfoRes OnQueryInviteCodeInfoRes { set { OnGC_QueryInviteCodeInfoRes = value; } }
-		public OnPickInviteCodeRewardRes OnPickInviteCodeRewardRes { set { OnGC_PickInviteCodeRewardRes = value; } }
+		public OnQueryInviteCodeInfoRes OnQueryInviteCodeInfoRes { get { return OnGC_QueryInviteCodeInfoRes; } set { OnGC_QueryInviteCodeInfoRes = value; } }
+		public OnPickInviteCodeRewardRes OnPickInviteCodeRewardRes { get { return OnGC_PickInviteCodeRewardRes; } set { OnGC_PickInviteCodeRewardRes = value; } }
 
 		public void Init_InvitationCode()
 		{
-			cg_InvitationCodeQueryReqHandler = new CG_InvitationCodeQueryReqHandler();
+			cg_InvitationCodeQueryReqHandler = new CG_InvitationCodeQueryReqHandler(this, transmitter);
 
-			cg_PickInviteCodeRewardReqHandler = new CG_PickInviteCodeRewardReqHandler();
+			cg_PickInviteCodeRewardReqHandler = new CG_PickInviteCodeRewardReqHandler(this, transmitter);
 		}
 		#endregion Part#InvitationCode
 
@@ -2030,7 +2014,7 @@ namespace WeldaNix.ClientHelper
 
 		private OnGetLevelUpReward onGC_GetLevelUpReward = null;
 
-		public OnGetLevelUpReward OnGetLevelUpReward { set { onGC_GetLevelUpReward = value; } }
+		public OnGetLevelUpReward OnGetLevelUpReward { get { return onGC_GetLevelUpReward; } set { onGC_GetLevelUpReward = value; } }
 
 		/// <summary>
 		/// The method name does not follow the region name, so callers must call it as
@@ -2038,7 +2022,7 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public void Init_GetLevelUpReward()
 		{
-			cg_GetLevelUpRewardHandler = new CG_GetLevelUpRewardHandler();
+			cg_GetLevelUpRewardHandler = new CG_GetLevelUpRewardHandler(this, transmitter);
 		}
 		#endregion Part#LevelUpReward
 
@@ -2056,26 +2040,23 @@ namespace WeldaNix.ClientHelper
 		private OnSyncNewEmailCount OnFC_SyncNewEmailCount = null;
 		private OnQuerySingleEmailListInfo OnFC_QuerySingleEmailListInfo = null;
 
-		public OnDeleteEmail OnDeleteEmail { set { OnFC_DeleteEmailRes = value; } }
-		public OnGetAttachments OnGetAttachments { set { OnFC_GetAttachmentsRes = value; } }
-		/// <summary>
-		/// Getter only. The other email callbacks have setters.
-		/// </summary>
-		public OnQueryEmailListInfo OnQueryEmailListInfo { get { return OnFC_QueryEmailListInfoRes; } }
-		public OnSyncNewEmailCount OnSyncNewEmailCount { set { OnFC_SyncNewEmailCount = value; } }
-		public OnQuerySingleEmailListInfo OnQuerySingleEmailListInfo { set { OnFC_QuerySingleEmailListInfo = value; } }
+		public OnDeleteEmail OnDeleteEmail { get { return OnFC_DeleteEmailRes; } set { OnFC_DeleteEmailRes = value; } }
+		public OnGetAttachments OnGetAttachments { get { return OnFC_GetAttachmentsRes; } set { OnFC_GetAttachmentsRes = value; } }
+		public OnQueryEmailListInfo OnQueryEmailListInfo { get { return OnFC_QueryEmailListInfoRes; } set { OnFC_QueryEmailListInfoRes = value; } }
+		public OnSyncNewEmailCount OnSyncNewEmailCount { get { return OnFC_SyncNewEmailCount; } set { OnFC_SyncNewEmailCount = value; } }
+		public OnQuerySingleEmailListInfo OnQuerySingleEmailListInfo { get { return OnFC_QuerySingleEmailListInfo; } set { OnFC_QuerySingleEmailListInfo = value; } }
 
 		public void Init_Email()
 		{
-			cf_DeleteEmailReqHandler = new CF_DeleteEmailReqHandler();
+			cf_DeleteEmailReqHandler = new CF_DeleteEmailReqHandler(this, transmitter);
 
-			cf_GetAttachmentsReqHandler = new CF_GetAttachmentsReqHandler();
+			cf_GetAttachmentsReqHandler = new CF_GetAttachmentsReqHandler(this, transmitter);
 
-			cf_QueryEmailListInfoReqHandler = new CF_QueryEmailListInfoReqHandler();
+			cf_QueryEmailListInfoReqHandler = new CF_QueryEmailListInfoReqHandler(this, transmitter);
 
-			cf_QuerySingleEmailListInfoReqHandler = new CF_QuerySingleEmailListInfoReqHandler();
+			cf_QuerySingleEmailListInfoReqHandler = new CF_QuerySingleEmailListInfoReqHandler(this, transmitter);
 
-			syncNewEmailCount = new SyncNewEmailCount();
+			syncNewEmailCount = new SyncNewEmailCount(this);
 		}
 		#endregion Part#Email
 
@@ -2085,11 +2066,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnSignIn OnGC_SignInRes = null;
 
-		public OnSignIn OnSignIn { set { OnGC_SignInRes = value; } }
+		public OnSignIn OnSignIn { get { return OnGC_SignInRes; } set { OnGC_SignInRes = value; } }
 
 		public void Init_Sign()
 		{
-			cg_SignInReqHandler = new CG_SignInReqHandler();
+			cg_SignInReqHandler = new CG_SignInReqHandler(this, transmitter);
 		}
 		#endregion Part#Sign
 
@@ -2101,17 +2082,13 @@ namespace WeldaNix.ClientHelper
 		private OnNotice OnGC_NoticeRes = null;
 		private OnImgNoticeCheck OnGC_ImgNoticeCheck = null;
 
-		/// <summary>
-		/// Getter only, so OnNotice cannot be assigned through the property. OnImgNoticeCheck has a
-		/// setter.
-		/// </summary>
-		public OnNotice OnNotice { get { return OnGC_NoticeRes; } }
-		public OnImgNoticeCheck OnImgNoticeCheck { set { OnGC_ImgNoticeCheck = value; } }
+		public OnNotice OnNotice { get { return OnGC_NoticeRes; } set { OnGC_NoticeRes = value; } }
+		public OnImgNoticeCheck OnImgNoticeCheck { get { return OnGC_ImgNoticeCheck; } set { OnGC_ImgNoticeCheck = value; } }
 
 		public void Init_Notice()
 		{
-			cg_NoticeReqHandler = new CG_NoticeReqHandler();
-			cg_ImgNoticeCheckReqHandler = new CG_ImgNoticeCheckReqHandler();
+			cg_NoticeReqHandler = new CG_NoticeReqHandler(this, transmitter);
+			cg_ImgNoticeCheckReqHandler = new CG_ImgNoticeCheckReqHandler(this, transmitter);
 		}
 		#endregion Part#Notice
 
@@ -2121,11 +2098,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnChangeName OnFC_ChangeName = null;
 
-		public OnChangeName OnChangeName { set { OnFC_ChangeName = value; } }
+		public OnChangeName OnChangeName { get { return OnFC_ChangeName; } set { OnFC_ChangeName = value; } }
 
 		public void Init_ChangeName()
 		{
-			cf_ChangeNameReqHandler = new CF_ChangeNameReqHandler();
+			cf_ChangeNameReqHandler = new CF_ChangeNameReqHandler(this, transmitter);
 		}
 		#endregion Part#ChangeName
 
@@ -2135,11 +2112,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnUcVipPickReward onGC_UcVipPickReward = null;
 
-		public OnUcVipPickReward OnUcVipPickReward { set { onGC_UcVipPickReward = value; } }
+		public OnUcVipPickReward OnUcVipPickReward { get { return onGC_UcVipPickReward; } set { onGC_UcVipPickReward = value; } }
 
 		public void Init_UcVip()
 		{
-			cg_UcVipPickRewardReqHandler = new CG_UcVipPickRewardReqHandler();
+			cg_UcVipPickRewardReqHandler = new CG_UcVipPickRewardReqHandler(this, transmitter);
 		}
 		#endregion Part#UcVip
 
@@ -2149,11 +2126,11 @@ namespace WeldaNix.ClientHelper
 
 		private OnQueryGoodsConfig OnGC_QueryGoodsConfigRes = null;
 
-		public OnQueryGoodsConfig OnQueryGoodsConfig { set { OnGC_QueryGoodsConfigRes = value; } }
+		public OnQueryGoodsConfig OnQueryGoodsConfig { get { return OnGC_QueryGoodsConfigRes; } set { OnGC_QueryGoodsConfigRes = value; } }
 
 		public void Init_QueryGoodsConfig()
 		{
-			cg_QueryGoodsConfigReqHandler = new CG_QueryGoodsConfigReqHandler();
+			cg_QueryGoodsConfigReqHandler = new CG_QueryGoodsConfigReqHandler(this, transmitter);
 		}
 		#endregion Part#QueryGoodsConfig
 
@@ -2189,47 +2166,47 @@ namespace WeldaNix.ClientHelper
 		private OnWorldBoss_Respawn OnFC_WorldBoss_Respawn = null;
 		private OnWorldBoss_EnterOrLeaveMainView OnFC_WorldBoss_EnterOrLeaveMainView = null;
 
-		public OnWorldBoss_Query OnWorldBoss_Query { set { OnFC_WorldBoss_QueryRes = value; } }
-		public OnWorldBoss_StopAutoBattle OnWorldBoss_StopAutoBattle { set { OnFC_WorldBoss_StopAutoBattleRes = value; } }
-		public OnWorldBoss_EnterView OnWorldBoss_EnterView { set { OnFC_WorldBoss_EnterViewRes = value; } }
-		public OnWorldBoss_LeaveView OnWorldBoss_LeaveView { set { OnFC_WorldBoss_LeaveViewRes = value; } }
-		public OnWorldBoss_ViewBattleRank OnWorldBoss_ViewBattleRank { set { OnFC_WorldBoss_ViewBattleRankRes = value; } }
-		public OnWorldBoss_ViewBattleNotify OnWorldBoss_ViewBattleNotify { set { OnFC_WorldBoss_ViewBattleNotify = value; } }
-		public OnWorldBoss_Excitation OnWorldBoss_Excitation { set { OnFC_WorldBoss_ExcitationRes = value; } }
-		public OnWorldBoss_Battle OnWorldBoss_Battle { set { OnFC_WorldBoss_BattleRes = value; } }
-		public OnWorldBoss_BattleResultNotify OnWorldBoss_BattleResultNotify { set { OnFC_WorldBoss_BattleResultNotify = value; } }
-		public OnWorldBoss_ActivityNotify OnWorldBoss_ActivityNotify { set { OnFC_WorldBoss_ActivityNotify = value; } }
-		public OnWorldBoss_Respawn OnWorldBoss_Respawn { set { OnFC_WorldBoss_Respawn = value; } }
-		public OnWorldBoss_EnterOrLeaveMainView OnWorldBoss_EnterOrLeaveMainView { set { OnFC_WorldBoss_EnterOrLeaveMainView = value; } }
+		public OnWorldBoss_Query OnWorldBoss_Query { get { return OnFC_WorldBoss_QueryRes; } set { OnFC_WorldBoss_QueryRes = value; } }
+		public OnWorldBoss_StopAutoBattle OnWorldBoss_StopAutoBattle { get { return OnFC_WorldBoss_StopAutoBattleRes; } set { OnFC_WorldBoss_StopAutoBattleRes = value; } }
+		public OnWorldBoss_EnterView OnWorldBoss_EnterView { get { return OnFC_WorldBoss_EnterViewRes; } set { OnFC_WorldBoss_EnterViewRes = value; } }
+		public OnWorldBoss_LeaveView OnWorldBoss_LeaveView { get { return OnFC_WorldBoss_LeaveViewRes; } set { OnFC_WorldBoss_LeaveViewRes = value; } }
+		public OnWorldBoss_ViewBattleRank OnWorldBoss_ViewBattleRank { get { return OnFC_WorldBoss_ViewBattleRankRes; } set { OnFC_WorldBoss_ViewBattleRankRes = value; } }
+		public OnWorldBoss_ViewBattleNotify OnWorldBoss_ViewBattleNotify { get { return OnFC_WorldBoss_ViewBattleNotify; } set { OnFC_WorldBoss_ViewBattleNotify = value; } }
+		public OnWorldBoss_Excitation OnWorldBoss_Excitation { get { return OnFC_WorldBoss_ExcitationRes; } set { OnFC_WorldBoss_ExcitationRes = value; } }
+		public OnWorldBoss_Battle OnWorldBoss_Battle { get { return OnFC_WorldBoss_BattleRes; } set { OnFC_WorldBoss_BattleRes = value; } }
+		public OnWorldBoss_BattleResultNotify OnWorldBoss_BattleResultNotify { get { return OnFC_WorldBoss_BattleResultNotify; } set { OnFC_WorldBoss_BattleResultNotify = value; } }
+		public OnWorldBoss_ActivityNotify OnWorldBoss_ActivityNotify { get { return OnFC_WorldBoss_ActivityNotify; } set { OnFC_WorldBoss_ActivityNotify = value; } }
+		public OnWorldBoss_Respawn OnWorldBoss_Respawn { get { return OnFC_WorldBoss_Respawn; } set { OnFC_WorldBoss_Respawn = value; } }
+		public OnWorldBoss_EnterOrLeaveMainView OnWorldBoss_EnterOrLeaveMainView { get { return OnFC_WorldBoss_EnterOrLeaveMainView; } set { OnFC_WorldBoss_EnterOrLeaveMainView = value; } }
 
 		/// <summary>
 		/// Each call replaces all twelve world boss handlers with new instances.
 		/// </summary>
 		public void Init_WorldBoss()
 		{
-			cf_WorldBoss_QueryReqHandler = new CF_WorldBoss_QueryReqHandler();
+			cf_WorldBoss_QueryReqHandler = new CF_WorldBoss_QueryReqHandler(this, transmitter);
 
-			cf_WorldBoss_StopAutoBattleReqHandler = new CF_WorldBoss_StopAutoBattleReqHandler();
+			cf_WorldBoss_StopAutoBattleReqHandler = new CF_WorldBoss_StopAutoBattleReqHandler(this, transmitter);
 
-			cf_WorldBoss_EnterViewReqHandler = new CF_WorldBoss_EnterViewReqHandler();
+			cf_WorldBoss_EnterViewReqHandler = new CF_WorldBoss_EnterViewReqHandler(this, transmitter);
 
-			cf_WorldBoss_LeaveViewReqHandler = new CF_WorldBoss_LeaveViewReqHandler();
+			cf_WorldBoss_LeaveViewReqHandler = new CF_WorldBoss_LeaveViewReqHandler(this, transmitter);
 
-			cf_WorldBoss_ViewBattleRankReqHandler = new CF_WorldBoss_ViewBattleRankReqHandler();
+			cf_WorldBoss_ViewBattleRankReqHandler = new CF_WorldBoss_ViewBattleRankReqHandler(this, transmitter);
 
-			cf_WorldBoss_ViewBattleReqHandler = new CF_WorldBoss_ViewBattleReqHandler();
+			cf_WorldBoss_ViewBattleReqHandler = new CF_WorldBoss_ViewBattleReqHandler(this, transmitter);
 
-			cf_WorldBoss_ExcitationReqHandler = new CF_WorldBoss_ExcitationReqHandler();
+			cf_WorldBoss_ExcitationReqHandler = new CF_WorldBoss_ExcitationReqHandler(this, transmitter);
 
-			cf_WorldBoss_BattleReqHandler = new CF_WorldBoss_BattleReqHandler();
+			cf_WorldBoss_BattleReqHandler = new CF_WorldBoss_BattleReqHandler(this, transmitter);
 
-			cf_WorldBoss_BattleResultReqHandler = new CF_WorldBoss_BattleResultReqHandler();
+			cf_WorldBoss_BattleResultReqHandler = new CF_WorldBoss_BattleResultReqHandler(this, transmitter);
 
-			cf_WorldBoss_RespawnReqHandler = new CF_WorldBoss_RespawnReqHandler();
+			cf_WorldBoss_RespawnReqHandler = new CF_WorldBoss_RespawnReqHandler(this, transmitter);
 
-			cf_WorldBoss_ActivityNotifyReqHandler = new CF_WorldBoss_ActivityNotifyReqHandler();
+			cf_WorldBoss_ActivityNotifyReqHandler = new CF_WorldBoss_ActivityNotifyReqHandler(this, transmitter);
 
-			cf_WorldBoss_EnterOrLeaveMainViewReqHandler = new CF_WorldBoss_EnterOrLeaveMainViewReqHandler();
+			cf_WorldBoss_EnterOrLeaveMainViewReqHandler = new CF_WorldBoss_EnterOrLeaveMainViewReqHandler(this, transmitter);
 		}
 		#endregion Part#WorldBoss
 
@@ -2241,14 +2218,14 @@ namespace WeldaNix.ClientHelper
 		private OnSkillChange onGC_SkillChangeRes = null;
 		private OnSkillEat onGC_SkillEatRes = null;
 
-		public OnSkillChange OnSkillChange { set { onGC_SkillChangeRes = value; } }
-		public OnSkillEat OnSkillEat { set { onGC_SkillEatRes = value; } }
+		public OnSkillChange OnSkillChange { get { return onGC_SkillChangeRes; } set { onGC_SkillChangeRes = value; } }
+		public OnSkillEat OnSkillEat { get { return onGC_SkillEatRes; } set { onGC_SkillEatRes = value; } }
 
 		public void Init_Skill()
 		{
-			cg_SkillChangeReqHandler = new CG_SkillChangeReqHandler();
+			cg_SkillChangeReqHandler = new CG_SkillChangeReqHandler(this, transmitter);
 
-			cg_SkillEatReqHandler = new CG_SkillEatReqHandler();
+			cg_SkillEatReqHandler = new CG_SkillEatReqHandler(this, transmitter);
 		}
 		#endregion Part#Skill
 

@@ -1,4 +1,6 @@
-using WeldaNix.ClientClass;
+using System.Collections.Generic;
+using Protocols;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -9,6 +11,19 @@ namespace WeldaNix.ClientHelper
    {
       IClientHelper_Guild logic;
       public FC_GuildFlexibleInfoNotifyHandler(IClientHelper_Guild logic)
-      { }
+      {
+         this.logic = logic;
+         ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+         controller.RegisterProtocol((int)CommandId.FC_GUILD_FLEXIBLE_INFO_NOTIFY, typeof(FC_GuildFlexibleInfoNotify));
+         controller.RegisterProtocolHandler((int)CommandId.FC_GUILD_FLEXIBLE_INFO_NOTIFY, OnMessageReceived);
+      }
+
+      HandlerAction OnMessageReceived(Message message)
+      {
+         if (logic.OnGuildFlexibleInfoNotifyRes == null)
+            return HandlerAction.CONTINUE;
+         logic.OnGuildFlexibleInfoNotifyRes((FC_GuildFlexibleInfoNotify)message.Protocol);
+         return HandlerAction.TERMINAL;
+      }
    }
 }

@@ -1,4 +1,6 @@
-using WeldaNix.ClientClass;
+using System.Collections.Generic;
+using Protocols;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -9,6 +11,19 @@ namespace WeldaNix.ClientHelper
    {
       IClientHelper_Guild logic;
       public FC_GuildOccupyDefendPosResultNotifyHandler(IClientHelper_Guild logic)
-      { }
+      {
+         this.logic = logic;
+         ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+         controller.RegisterProtocol((int)CommandId.FC_GUILD_OCCUPY_DEFEND_POS_RESULT_NOTIFY, typeof(FC_GuildOccupyDefendPosResultNotify));
+         controller.RegisterProtocolHandler((int)CommandId.FC_GUILD_OCCUPY_DEFEND_POS_RESULT_NOTIFY, OnMessageReceived);
+      }
+
+      HandlerAction OnMessageReceived(Message message)
+      {
+         if (logic.OnGuildOccupyDefendPosResultNotifyRes == null)
+            return HandlerAction.CONTINUE;
+         logic.OnGuildOccupyDefendPosResultNotifyRes((FC_GuildOccupyDefendPosResultNotify)message.Protocol);
+         return HandlerAction.TERMINAL;
+      }
    }
 }

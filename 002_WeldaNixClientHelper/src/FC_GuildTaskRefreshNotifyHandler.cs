@@ -1,4 +1,6 @@
-using WeldaNix.ClientClass ;
+using System.Collections.Generic;
+using Protocols;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -9,6 +11,19 @@ namespace WeldaNix.ClientHelper
    {
       IClientHelper_Guild logic;
       public FC_GuildTaskRefreshNotifyHandler(IClientHelper_Guild logic)
-      { }
+      {
+         this.logic = logic;
+         ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+         controller.RegisterProtocol((int)CommandId.FC_GUILD_TASK_REFRESH_NOTIFY, typeof(FC_GuildTaskRefreshNotify));
+         controller.RegisterProtocolHandler((int)CommandId.FC_GUILD_TASK_REFRESH_NOTIFY, OnMessageReceived);
+      }
+
+      HandlerAction OnMessageReceived(Message message)
+      {
+         if (logic.OnGuildTaskRefreshNotifyRes == null)
+            return HandlerAction.CONTINUE;
+         logic.OnGuildTaskRefreshNotifyRes((FC_GuildTaskRefreshNotify)message.Protocol);
+         return HandlerAction.TERMINAL;
+      }
    }
 }

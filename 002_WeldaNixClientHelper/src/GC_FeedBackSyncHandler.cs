@@ -1,4 +1,6 @@
-using WeldaNix.ClientClass;
+using System.Collections.Generic;
+using Protocols;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -9,6 +11,19 @@ namespace WeldaNix.ClientHelper
    {
       IClientHelper_FeedBack logic;
       public GC_FeedBackSyncHandler(IClientHelper_FeedBack logic)
-      { }
+      {
+         this.logic = logic;
+         ProtoBufController controller = ((IClientHelper)logic).getProtoBufferController();
+         controller.RegisterProtocol((int)CommandId.GC_FEED_BACK_SYNC_RES, typeof(GC_FeedBackSyncRes));
+         controller.RegisterProtocolHandler((int)CommandId.GC_FEED_BACK_SYNC_RES, OnMessageReceived);
+      }
+
+      HandlerAction OnMessageReceived(Message message)
+      {
+         if (logic.OnFeedBackSync == null)
+            return HandlerAction.CONTINUE;
+         logic.OnFeedBackSync((GC_FeedBackSyncRes)message.Protocol);
+         return HandlerAction.TERMINAL;
+      }
    }
 }

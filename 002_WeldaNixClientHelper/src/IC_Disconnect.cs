@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Protocols;
+using com.weldanix.corgi.protocol;
 namespace WeldaNix.ClientHelper
 {
    /// <summary>
@@ -8,6 +11,20 @@ namespace WeldaNix.ClientHelper
       private IClientHelper clientHelper;
       private Transmitter transmitter;
       public IC_Disconnect(IClientHelper clientHelper, Transmitter transmitter)
-      { }
+      {
+         this.clientHelper = clientHelper;
+         this.transmitter = transmitter;
+         ProtoBufController controller = clientHelper.getProtoBufferController();
+         controller.RegisterProtocol((int)CommandId.CLIENT_DISCONNECT, typeof(ClientDisconnect));
+         controller.RegisterProtocolHandler((int)CommandId.CLIENT_DISCONNECT, OnMessageReceived);
+      }
+
+      HandlerAction OnMessageReceived(Message message)
+      {
+         if (clientHelper.OnIC_ClientDisconnect == null)
+            return HandlerAction.CONTINUE;
+         clientHelper.OnIC_ClientDisconnect((ClientDisconnect)message.Protocol);
+         return HandlerAction.TERMINAL;
+      }
    }
 }

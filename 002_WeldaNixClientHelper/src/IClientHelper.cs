@@ -1,8 +1,9 @@
+using Protocols;
+using System.Net.Sockets;
 using System;
 using System.Collections.Generic;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -61,11 +62,11 @@ namespace WeldaNix.ClientHelper
         /// <summary>
         /// Takes both an int channelID and an AccountChannel as separate arguments.
         /// </summary>
-        bool login(String authServerHostName, int port, String email, String password, int version, int channelID, ClientClass.DeviceInfo deviceInfo, String channelUniqueId, String token, int platformType, ClientHelper.AccountChannel accountChannel, int callback);
+        bool login(String authServerHostName, int port, String email, String password, int version, int channelID, DeviceInfo deviceInfo, String channelUniqueId, String token, int platformType, AccountChannel accountChannel, int callback);
         /// <summary>
         /// Takes klsso and email but no password.
         /// </summary>
-        bool quickLogin(String authServerHostName, int port, int version, int channelID, ClientClass.DeviceInfo deviceInfo, String klsso, String email,int callback);
+        bool quickLogin(String authServerHostName, int port, int version, int channelID, DeviceInfo deviceInfo, String klsso, String email,int callback);
         OnLogin OnLogin { get; set; }
         bool resetPassword(String authServerHostName, int port, String email,String oldPassword, String newPassword,int callback);
         OnResetPassword OnResetPassword { get; set; }
@@ -73,7 +74,7 @@ namespace WeldaNix.ClientHelper
         OnBindAccount OnBindAccount { get; set; }
         bool authActivityCode(String authServerHostName, int port, String email, String password, String mobile, DeviceInfo deviceInfo, String klsso,String activityCode, int callback);
         OnAuthActivityCode OnAuthActivityCode { get; set; }
-        bool queryAreaList(String authServerHostName, int port, int playerId, ClientClass.DeviceInfo deviceInfo,  int callback);
+        bool queryAreaList(String authServerHostName, int port, int playerId, DeviceInfo deviceInfo,  int callback);
         OnQueryAreaList OnQueryAreaList { get; set; }
         bool queryInitInfo(int callback);
         OnQueryInitInfo OnQueryInitInfo { get; set; }
@@ -131,12 +132,12 @@ namespace WeldaNix.ClientHelper
         bool combat(int callback, int zoneId, int dungeonId, int dungeonType);
 
         OnCombat OnCombat { get; set; }
-        /// <summary>
-        /// These three are get-only, and this interface declares no request for them.
-        /// </summary>
-        OnCompleteShowing OnCompleteShowing { get; }
-        OnQueryLastCombat OnQueryLastCombat { get; }
-        OnAvatarChangeSkillAndEquip OnAvatarChangeSkillAndEquip { get; }
+        bool completeShowing(int callback, int completeCombatTimes);
+        OnCompleteShowing OnCompleteShowing { get; set; }
+        bool queryLastCombat(int callback);
+        OnQueryLastCombat OnQueryLastCombat { get; set; }
+        bool avatarChangeSkillAndEquip(int callback, string avatarAGUID, string avatarBGUID);
+        OnAvatarChangeSkillAndEquip OnAvatarChangeSkillAndEquip { get; set; }
 
         // 改变所有栏位
         bool changePositions(int callback, AvatarPosInfo psoInfo);
@@ -185,13 +186,11 @@ namespace WeldaNix.ClientHelper
         bool avatarMix(int callback, int avatarScrollId);
         OnAvatarMix OnAvatarMix { get; set; }
         /// <summary>
-        /// Has no request method here, yet unlike OnRank it can be assigned.
+        /// Has no request method: the server pushes ClientDisconnect.
         /// </summary>
         OnIC_ClientDisconnect OnIC_ClientDisconnect { get; set; }
-        /// <summary>
-        /// Get-only, like OnCombatTest below.
-        /// </summary>
-        OnRank OnRank { get; }
+        bool rank(int callback);
+        OnRank OnRank { get; set; }
         bool queryArenaRank(int callback);
         OnQueryArenaRank OnQueryArenaRank { get; set; }
         /// <summary>
@@ -223,7 +222,77 @@ namespace WeldaNix.ClientHelper
 
         bool clearContinueCombatCD(int callback);
         OnClearContinueCombatCD OnClearContinueCombatCD { get; set; }
-        OnCombatTest OnCombatTest { get; }
+        bool combatTest(int callback, int fightPlayerId);
+        OnCombatTest OnCombatTest { get; set; }
 
+        /// <summary>
+        /// The auth server's replies, which the CA_* handlers hand on.
+        /// </summary>
+        void OnCACreateAccountSyncedResp(CA_CreateAccount_Synced_Resp resp);
+        void OnCAQueryManifestSyncedResp(CA_QueryManifest_Synced_Resp resp);
+        void OnCALoginSyncedResp(CA_Login_Synced_Resp resp);
+        void OnCAQuickLoginSyncedResp(CA_QuickLogin_Synced_Resp resp);
+        void OnCAResetPasswordSyncedResp(CA_ResetPassword_Synced_Resp resp);
+        void OnCABindAccountSyncedResp(CA_BindAccount_Synced_Resp resp);
+        void OnCAAuthActivityCodeSyncedResp(CA_AuthActivityCode_Synced_Resp resp);
+        void OnCAQueryAreaListSyncedResp(CA_QueryAreaList_Synced_Resp resp);
     }
+
+    public delegate void OnArenaCombat(FC_ArenaCombatRes res);
+    public delegate void OnAuthActivityCode(CA_AuthActivityCode_Synced_Resp res);
+    public delegate void OnAvatarChange(GC_AvatarChangeRes res);
+    public delegate void OnAvatarChangeSkillAndEquip(GC_AvatarChangeSkillAndEquipRes res);
+    public delegate void OnAvatarMix(GC_AvatarMixRes res);
+    public delegate void OnBindAccount(CA_BindAccount_Synced_Resp res);
+    public delegate void OnBreakthoughtAvatar(GC_BreakthoughtAvatarRes res);
+    public delegate void OnBuyAndUse(GC_BuyAndUseRes res);
+    public delegate void OnBuyGoods(GC_BuyGoodsRes res);
+    public delegate void OnChangePositions(GC_ChangePositionsRes res);
+    public delegate void OnCheerAvatarChange(GC_CheerAvatarChangeRes res);
+    public delegate void OnCheerPositionActive(GC_CheerPositionActiveRes res);
+    public delegate void OnClearContinueCombatCD(GC_ClearContinueCombatCDRes res);
+    public delegate void OnCombat(GC_CombatRes res);
+    public delegate void OnCombatTest(FC_CombatTestRes res);
+    public delegate void OnCompleteShowing(GC_CompleteShowingRes res);
+    public delegate void OnConsumeItem(GC_ConsumeItemRes res);
+    public delegate void OnContinueCombat(GC_ContinueCombatRes res);
+    public delegate void OnCreateAccount(CA_CreateAccount_Synced_Resp res);
+    public delegate void OnDungeonGetReward(GC_DungeonGetRewardRes res);
+    public delegate void OnEatAvatar(GC_EatAvatarRes res);
+    public delegate void OnExchange(GC_ExchangeRes res);
+    public delegate void OnFirstGetReward(GC_FirstGetRewardRes res);
+    public delegate void OnGetAuthCode(GC_GetAuthCodeRes res);
+    public delegate void OnGetStatisticReward(FC_GetStatisticRewardRes res);
+    public delegate void OnGiveFiveStarsEvaluate(GC_GiveFiveStarsEvaluateRes res);
+    public delegate void OnIC_ClientDisconnect(ClientDisconnect res);
+    public delegate void OnISConnected(int callback, int result);
+    public delegate void OnISDisconnect(SocketError result);
+    public delegate void OnISReconnected(int callback);
+    public delegate void OnLevelRewardGetReward(GC_LevelRewardGetRewardRes res);
+    public delegate void OnLogin(int callback, int result, string token, int key2, int account_idx);
+    public delegate void OnQueryAreaList(CA_QueryAreaList_Synced_Resp res);
+    public delegate void OnQueryArenaRank(FC_QueryArenaRankRes res);
+    public delegate void OnQueryDungeonList(GC_QueryDungeonListRes res);
+    public delegate void OnQueryExchangeList(GC_QueryExchangeListRes res);
+    public delegate void OnQueryFirstGetList(GC_QueryFirstGetListRes res);
+    public delegate void OnQueryGoodsList(GC_QueryGoodsListRes res);
+    public delegate void OnQueryGradePoint(FC_QueryGradePointRes res);
+    public delegate void OnQueryInitInfo(GC_QueryInitInfoRes res);
+    public delegate void OnQueryLastCombat(GC_QueryLastCombatRes res);
+    public delegate void OnQueryLevelReward(GC_QueryLevelRewardRes res);
+    public delegate void OnQueryManifest(CA_QueryManifest_Synced_Resp res);
+    public delegate void OnQueryPlayerInfo(FC_QueryPlayerInfoRes res);
+    public delegate void OnQueryStatisticReward(FC_QueryStatisticRewardRes res);
+    public delegate void OnRank(FC_RankRes res);
+    public delegate void OnResetDungeonCompleteTimes(GC_ResetDungeonCompleteTimesRes res);
+    public delegate void OnResetPassword(CA_ResetPassword_Synced_Resp res);
+    public delegate void OnResetPlayerInfo(GC_ResetPlayerInfoRes res);
+    public delegate void OnSaveTrainedAvatar(GC_SaveTrainedAvatarRes res);
+    public delegate void OnSellItem(GC_SellItemRes res);
+    public delegate void OnSendNotificationToken(GC_SendNotificationTokenRes res);
+    public delegate void OnSetDungeonDialogState(GC_SetDungeonDialogStateRes res);
+    public delegate void OnSetDungeonStatus(GC_SetDungeonStatusRes res);
+    public delegate void OnSetZoneStatus(GC_SetZoneStatusRes res);
+    public delegate void OnTrainAvatar(GC_TrainAvatarRes res);
+    public delegate void OnUnsaveTrainedAvatar(GC_UnsaveTrainedAvatarRes res);
 }

@@ -1,7 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
-using Common;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -23,15 +22,15 @@ namespace WeldaNix.ClientHelper
         /// </summary>
         bool signInContinueActivity(int callback);
         /// <summary>
-        /// OnSyncSignInContinueActivityCount below is get-only and has no request;
-        /// GC_SyncSignInContinueActivityCount holds this interface.
+        /// OnSyncSignInContinueActivityCount below has no request; the server pushes it to
+        /// GC_SyncSignInContinueActivityCount, which holds this interface.
         /// </summary>
         OnSignInContinueActivity OnSignInContinueActivity { get; set; }
 
         /// <summary>
         /// 可以签到通知
         /// </summary>
-        OnSyncSignInContinueActivityCount OnSyncSignInContinueActivityCount { get; }
+        OnSyncSignInContinueActivityCount OnSyncSignInContinueActivityCount { get; set; }
 
         // 金币换取圣玉
         bool drawLottery(int callback, int activityId);
@@ -113,4 +112,25 @@ namespace WeldaNix.ClientHelper
         OnTaobaoAccumulatePick OnTaobaoAccumulatePick { get; set; }
 
     }
+
+    public delegate void OnCycleQueryInfo(GC_CycleQueryInfoRes res);
+    public delegate void OnCycleRandomAndMove(GC_CycleRandomAndMoveRes res);
+    public delegate void OnDrawLottery(GC_DrawLotteryRes res);
+    public delegate void OnDrawTaobao(GC_DrawTaobaoRes res);
+    public delegate void OnGetFixedTimeActivityReward(GC_GetFixedTimeActivityRewardRes res);
+    public delegate void OnGetJiangHuWelfare(GC_GetJiangHuWelfareRes res);
+    public delegate void OnGetLotteryList(GC_GetLotteryListRes res);
+    public delegate void OnGetTaobaoList(GC_GetTaobaoListRes res);
+    public delegate void OnLotteryAccumulatePick(GC_LotteryAccumulatePickRes res);
+    public delegate void OnMonthCardPick(GC_MonthCardPickRewardRes res);
+    public delegate void OnPayAndGetRealMoney(FC_PayAndGetRealMoneyRes res);
+    public delegate void OnPickStartServerReward(GC_PickStartServerRewardRes res);
+    public delegate void OnQueryJiangHuWelfareInfo(GC_QueryJiangHuWelfareDataRes res);
+    public delegate void OnQueryTreasureBowlInfo(FC_QueryTreasureBowlInfoRes res);
+    public delegate void OnSignInContinueActivity(GC_SignInContinueActivityRes res);
+    public delegate void OnSinglePurchaseCanPickNotify(GC_SinglePurchaseCanPickNotify res);
+    public delegate void OnSinglePurchasePick(GC_SinglePurchasePickRes res);
+    public delegate void OnSinglePurchaseQuery(GC_SinglePurchaseQueryRes res);
+    public delegate void OnSyncSignInContinueActivityCount(com.weldanix.corgi.protocol.GC_SyncSignInContinueActivityCount res);
+    public delegate void OnTaobaoAccumulatePick(GC_TaobaoAccumulatePickRes res);
 }

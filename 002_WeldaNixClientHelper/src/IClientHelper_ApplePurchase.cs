@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -14,4 +14,6 @@ namespace WeldaNix.ClientHelper
         bool ApplePurchase(int callback, int commodityID, int commodityCount);//IOS充值请求（本地）
         OnApplePurchase OnApplePurchase { get; set; }
     }
+
+    public delegate void OnApplePurchase(GC_ApplePurchaseRes res);
 }

@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -17,4 +17,7 @@ namespace WeldaNix.ClientHelper
       bool avatarRecoverName(int callback, int avatarResourceId);//恢复名字
       OnAvatarRecoverName OnAvatarRecoverName { get; set; }
    }
+
+   public delegate void OnAvatarChangeName(GC_AvatarChangeNameRes res);
+   public delegate void OnAvatarRecoverName(GC_AvatarRecoverNameRes res);
 }

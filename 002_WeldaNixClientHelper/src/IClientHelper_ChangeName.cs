@@ -1,3 +1,5 @@
+using com.weldanix.corgi.protocol;
+using System.Net.Sockets;
 namespace WeldaNix.ClientHelper
 {
    /// <summary>
@@ -15,4 +17,6 @@ namespace WeldaNix.ClientHelper
       /// </summary>
       OnChangeName OnChangeName { get; set; }
    }
+
+   public delegate void OnChangeName(FC_ChangeNameRes res);
 }

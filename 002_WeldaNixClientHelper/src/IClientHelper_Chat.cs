@@ -1,4 +1,5 @@
-using WeldaNix.ClientClass;
+using System.Net.Sockets;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -33,4 +34,8 @@ namespace WeldaNix.ClientHelper
       /// </summary>
       OnSyncWorldChatAndFlowMessages OnSyncWorldChatAndFlowMessages { get; set; }
    }
+
+   public delegate void OnChat(FC_ChatRes res);
+   public delegate void OnQueryPrivateMessageList(FC_QueryPrivateMessageListRes res);
+   public delegate void OnSyncWorldChatAndFlowMessages(SyncWorldChatAndFlowMessages res);
 }

@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -9,4 +9,6 @@ namespace WeldaNix.ClientHelper
       bool CheerPositionStrengthen(int callback, int cheerPositionId);
       OnCheerPositionStrengthen OnCheerPositionStrengthen { get; set; }
    }
+
+   public delegate void OnCheerPositionStrengthen(GC_CheerPositionStrengthRes res);
 }

@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -34,4 +34,8 @@ namespace WeldaNix.ClientHelper
       bool configChangedIgnore(int callback);//回包由 IC_ConfigChangedIgnore 发送
       OnConfigChangedIgnore OnConfigChangedIgnore { get; set; }
    }
+
+    public delegate void OnConfigChangedFS(FC_ConfigChangedNotify res);
+    public delegate void OnConfigChangedGS(GC_ConfigChangedNotify res);
+    public delegate void OnConfigChangedIgnore(GC_ConfigChangedIgnoreRes res);
 }

@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -27,4 +27,8 @@ namespace WeldaNix.ClientHelper
         OnRestartContinue OnRestartContinue { get; set; }
 
     }
+
+    public delegate void OnDoContinue(GC_DoContinueRes res);
+    public delegate void OnQueryContinueUpdate(GC_QueryContinueRes res);
+    public delegate void OnRestartContinue(GC_RestartContinueRes res);
 }

@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using System.Collections.Generic;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 using WeldaNix.Network;
 
 namespace WeldaNix.ClientHelper
@@ -25,14 +25,14 @@ namespace WeldaNix.ClientHelper
       /// <summary>
       /// 请求邮件列表基本信息回包
       /// </summary>
-      OnQueryEmailListInfo OnQueryEmailListInfo { get; }
+      bool queryEmailListInfo(int callback);
+      OnQueryEmailListInfo OnQueryEmailListInfo { get; set; }
       /// <summary>
       /// 请求某种类型邮件信息
       /// </summary>
       bool querySingleEmailListInfo(int callback, int emailType);
       /// <summary>
-      /// Unlike OnQueryEmailListInfo above, which is get-only and has no request, this reply can be
-      /// assigned.
+      /// The reply to querySingleEmailListInfo.
       /// </summary>
       OnQuerySingleEmailListInfo OnQuerySingleEmailListInfo { get; set; }
       /// <summary>
@@ -40,4 +40,10 @@ namespace WeldaNix.ClientHelper
       /// </summary>
       OnSyncNewEmailCount OnSyncNewEmailCount { get; set; }
    }
+
+   public delegate void OnDeleteEmail(FC_DeleteEmailRes res);
+   public delegate void OnGetAttachments(FC_GetAttachmentsRes res);
+   public delegate void OnQueryEmailListInfo(FC_QueryEmailListInfoRes res);
+   public delegate void OnQuerySingleEmailListInfo(FC_QuerySingleEmailListInfoRes res);
+   public delegate void OnSyncNewEmailCount(FC_SyncEmailCount res);
 }

@@ -1,7 +1,7 @@
+using System.Net.Sockets;
 using System.Collections.Generic;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -28,4 +28,9 @@ namespace WeldaNix.ClientHelper
         bool equipMix(int callback, int equipScrollId);
         OnEquipMix OnEquipMix { get; set; }
     }
+
+   public delegate void OnEquipBreakthought(GC_EquipBreakthoughtRes res);
+   public delegate void OnEquipChange(GC_EquipChangeRes res);
+   public delegate void OnEquipMix(GC_EquipMixRes res);
+   public delegate void OnEquipStrengthen(GC_EquipStrengthenRes res);
 }

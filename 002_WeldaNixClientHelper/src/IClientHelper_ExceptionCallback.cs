@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -11,4 +11,6 @@ namespace WeldaNix.ClientHelper
    {
       OnReturnExceptionCallback OnReturnExceptionCallback { get; set; }
    }
+
+   public delegate void OnReturnExceptionCallback(ReturnExceptionCallback res);
 }

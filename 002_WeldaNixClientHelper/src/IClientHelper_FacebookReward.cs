@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -12,4 +12,6 @@ namespace WeldaNix.ClientHelper
       bool FacebookReward(int callback, int rewardtype);//请求快速奖励
       OnFacebookReward OnFacebookReward { get; set; }
    }
+
+   public delegate void OnFacebookReward(GC_FacebookRewardRes res);
 }

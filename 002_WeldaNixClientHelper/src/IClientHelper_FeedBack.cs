@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -21,4 +21,7 @@ namespace WeldaNix.ClientHelper
       OnFeedBackSync OnFeedBackSync { get; set; }
 
    }
+
+   public delegate void OnFeedBackMessageListQuery(GC_QueryFeedBackMessageListRes res);
+   public delegate void OnFeedBackSync(GC_FeedBackSyncRes res);
 }

@@ -1,6 +1,6 @@
+using System.Net.Sockets;
 using WeldaNix.Network;
-using WeldaNix.ClientClass;
-using WeldaNix.ErrorCode;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientHelper
 {
@@ -37,4 +37,14 @@ namespace WeldaNix.ClientHelper
         //收到好友拒绝
         OnReceiveRefuseFriend OnReceiveRefuseFriend { get; set; }
     }
+
+    public delegate void OnAddFriend(FC_AddFriendRes res);
+    public delegate void OnAnswerFriend(FC_AnswerFriendRes res);
+    public delegate void OnDelFriend(FC_DelFriendRes res);
+    public delegate void OnInviteFriend(FC_InviteFriendRes res);
+    public delegate void OnQueryInitFriend(FC_QueryInitFriendRes res);
+    public delegate void OnRandomFriend(FC_RandomFriendRes res);
+    public delegate void OnReceiveInviteFriend(FC_ReceiveInviteFriendRes res);
+    public delegate void OnReceiveRefuseFriend(FC_ReceiveRefuseFriendRes res);
+    public delegate void OnRemoveFriend(FC_RemoveFriendRes res);
 }

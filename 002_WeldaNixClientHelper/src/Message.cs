@@ -17,22 +17,22 @@ namespace WeldaNix.ClientHelper
       public Message()
       {
       }
-      /// <summary>
-      /// The properties are write-only; values cannot be read back through them.
-      /// </summary>
       public int ProtocolID
       {
-         set {  }
+         get { return protocolID; }
+         set { protocolID = value; }
       }
 
       public object Protocol
       {
-         set {  }
+         get { return protocol; }
+         set { protocol = value; }
       }
 
       public int Callback
       {
-         set { }
+         get { return callback; }
+         set { callback = value; }
       }
    }
 }

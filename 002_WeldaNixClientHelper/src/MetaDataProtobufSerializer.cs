@@ -14,6 +14,11 @@ namespace WeldaNix.ClientHelper
       }
       public void Serialize<T>(Stream dest, T value)
       {
+         ProtoBuf.Serializer.Serialize(dest, value);
+      }
+      public object Deserialize(Stream source, System.Type type)
+      {
+         return ProtoBuf.Serializer.NonGeneric.Deserialize(type, source);
       }
    }
 }

@@ -15,9 +15,15 @@ namespace WeldaNix.ClientHelper
 
       public TypeModelProtobufSerializer(TypeModel typeMode)
       {
+         typeModelSerializer = typeMode;
       }
       public void Serialize<T>(Stream dest, T value)
       {
+         typeModelSerializer.Serialize(dest, value);
+      }
+      public object Deserialize(Stream source, System.Type type)
+      {
+         return typeModelSerializer.Deserialize(source, null, type);
       }
    }
 }

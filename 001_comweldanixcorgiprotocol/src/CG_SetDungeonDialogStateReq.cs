@@ -1,0 +1,55 @@
+namespace com.weldanix.corgi.protocol
+{
+  [global::ProtoBuf.ProtoContract(Name=@"CG_SetDungeonDialogStateReq")]
+  public class CG_SetDungeonDialogStateReq : global::ProtoBuf.IExtensible
+  {
+    public CG_SetDungeonDialogStateReq() {}
+
+    private int _callback = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int callback
+    {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+
+    private int _zoneId = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"zoneId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int zoneId
+    {
+      get { return _zoneId; }
+      set { _zoneId = value; }
+    }
+
+    private int _dungeonId = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dungeonId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int dungeonId
+    {
+      get { return _dungeonId; }
+      set { _dungeonId = value; }
+    }
+
+    private int _state = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int state
+    {
+      get { return _state; }
+      set { _state = value; }
+    }
+
+    private int _dungeonType = default(int);
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"dungeonType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int dungeonType
+    {
+      get { return _dungeonType; }
+      set { _dungeonType = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

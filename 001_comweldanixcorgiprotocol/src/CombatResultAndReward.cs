@@ -1,0 +1,18 @@
+namespace com.weldanix.corgi.protocol
+{
+	/// <summary>
+	/// No code here reads or writes a member of CombatResultAndReward, so it declares none; the fields a peer sends
+	/// are kept in the extension store and written back unchanged.
+	/// </summary>
+	[global::ProtoBuf.ProtoContract(Name = @"CombatResultAndReward")]
+	public class CombatResultAndReward : global::ProtoBuf.IExtensible
+	{
+		public CombatResultAndReward()
+		{
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

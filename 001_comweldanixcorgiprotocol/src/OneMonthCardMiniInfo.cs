@@ -1,0 +1,18 @@
+namespace com.weldanix.corgi.protocol
+{
+	/// <summary>
+	/// No code here reads or writes a member of OneMonthCardMiniInfo, so it declares none; the fields a peer sends
+	/// are kept in the extension store and written back unchanged.
+	/// </summary>
+	[global::ProtoBuf.ProtoContract(Name = @"OneMonthCardMiniInfo")]
+	public class OneMonthCardMiniInfo : global::ProtoBuf.IExtensible
+	{
+		public OneMonthCardMiniInfo()
+		{
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
