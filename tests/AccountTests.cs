@@ -1,10 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.Net;
 using System.Net.Sockets;
 using com.weldanix.corgi.protocol;
 using Protocols;
 using WeldaNix.ClientHelper;
-using WeldaNix.Network;
 using Xunit;
 
 namespace WeldaNix.Tests
@@ -98,13 +98,28 @@ namespace WeldaNix.Tests
             h.Client.OnLogin = (callback, result, token, key2, accountIdx) => answered = true;
             Assert.True(h.Client.login(Host, port, "a@b.c", "pw", 1, 1, Device, "unique", "", 0, AccountChannel.LOCAL, 41));
 
-            Stopwatch watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < 300)
+            Action pumpFor = () =>
             {
-               h.Client.Update();
-               System.Threading.Thread.Sleep(1);
-            }
+               Stopwatch watch = Stopwatch.StartNew();
+               while (watch.ElapsedMilliseconds < 300)
+               {
+                  h.Client.Update();
+                  System.Threading.Thread.Sleep(1);
+               }
+            };
+            pumpFor();
             Assert.False(answered);
+
+            // Given up: a server that comes back on the port sees no further attempt.
+            TcpListener back = new TcpListener(IPAddress.Loopback, port);
+            back.Start();
+            try
+            {
+               pumpFor();
+               Assert.False(back.Pending());
+               Assert.False(answered);
+            }
+            finally { back.Stop(); }
          }
       }
    }

@@ -32,16 +32,18 @@ namespace WeldaNix.Tests
             h.Connect();
             h.Client.Init_WorldBoss();
             var got = new Dictionary<int, object>();
+            FC_WorldBoss_ViewBattleNotify viewBattle = null;
+            FC_WorldBoss_BattleResultNotify battleResult = null;
             FC_WorldBoss_ActivityNotify activity = null;
             h.Client.OnWorldBoss_Query = r => got[r.callback] = r;
             h.Client.OnWorldBoss_StopAutoBattle = r => got[r.callback] = r;
             h.Client.OnWorldBoss_EnterView = r => got[r.callback] = r;
             h.Client.OnWorldBoss_LeaveView = r => got[r.callback] = r;
             h.Client.OnWorldBoss_ViewBattleRank = r => got[r.callback] = r;
-            h.Client.OnWorldBoss_ViewBattleNotify = r => got[r.callback] = r;
+            h.Client.OnWorldBoss_ViewBattleNotify = r => viewBattle = r;
             h.Client.OnWorldBoss_Excitation = r => got[r.callback] = r;
             h.Client.OnWorldBoss_Battle = r => got[r.callback] = r;
-            h.Client.OnWorldBoss_BattleResultNotify = r => got[r.callback] = r;
+            h.Client.OnWorldBoss_BattleResultNotify = r => battleResult = r;
             h.Client.OnWorldBoss_Respawn = r => got[r.callback] = r;
             h.Client.OnWorldBoss_EnterOrLeaveMainView = r => got[r.callback] = r;
             h.Client.OnWorldBoss_ActivityNotify = r => activity = r;
@@ -52,12 +54,15 @@ namespace WeldaNix.Tests
                (h.Client.worldBoss_EnterView(3), 3, typeof(FC_WorldBoss_EnterViewRes)),
                (h.Client.worldBoss_LeaveView(4), 4, typeof(FC_WorldBoss_LeaveViewRes)),
                (h.Client.worldBoss_ViewBattleRank(5), 5, typeof(FC_WorldBoss_ViewBattleRankRes)),
-               (h.Client.worldBoss_ViewBattle(6), 6, typeof(FC_WorldBoss_ViewBattleNotify)),
                (h.Client.worldBoss_Excitation(7, 1), 7, typeof(FC_WorldBoss_ExcitationRes)),
                (h.Client.worldBoss_Battle(8), 8, typeof(FC_WorldBoss_BattleRes)),
-               (h.Client.worldBoss_BattleResult(9), 9, typeof(FC_WorldBoss_BattleResultNotify)),
                (h.Client.worldBoss_Respawn(10), 10, typeof(FC_WorldBoss_RespawnRes)),
                (h.Client.worldBoss_EnterOrLeaveMainView(11, true), 11, typeof(FC_WorldBoss_EnterOrLeaveMainViewRes)));
+
+            // These two replies are notifies, which carry no callback id.
+            Assert.True(h.Client.worldBoss_ViewBattle(6));
+            Assert.True(h.Client.worldBoss_BattleResult(9));
+            h.Pump(() => viewBattle != null && battleResult != null);
 
             Assert.True(h.Server.Push("FC_WorldBoss_ActivityNotify"));
             h.Pump(() => activity != null);
