@@ -75,6 +75,26 @@ namespace WeldaNix.Tests
       }
 
       [Fact]
+      public void ReconnectAfterADroppedConnectionIsReportedAndRequestsWorkAgain()
+      {
+         using (Harness h = new Harness())
+         {
+            h.Connect();
+            int reconnected = -1;
+            h.Client.OnISReconnected = cb => reconnected = cb;
+            h.Server.CloseClients();
+            h.Pump(() => reconnected != -1);
+            Assert.Equal(7, reconnected);
+
+            GC_QueryInitInfoRes reply = null;
+            h.Client.OnQueryInitInfo = res => reply = res;
+            Assert.True(h.Client.queryInitInfo(8));
+            h.Pump(() => reply != null);
+            Assert.Equal(8, reply.callback);
+         }
+      }
+
+      [Fact]
       public void ServerPushesReachTheirCallbacksAndANullCallbackDropsItsReply()
       {
          using (Harness h = new Harness())

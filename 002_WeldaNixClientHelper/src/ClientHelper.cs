@@ -1372,6 +1372,7 @@ namespace WeldaNix.ClientHelper
 		/// </summary>
 		public OnISConnected OnISConnected { get { return onISConnected; } set { onISConnected = value; } }
 		public OnISDisconnect OnISDisconnected { get { return onISDisconnected; } set { onISDisconnected = value; } }
+		public OnISReconnected OnISReconnected { get { return onISReconnected; } set { onISReconnected = value; } }
 
 		/// <summary>
 		/// This is the only public read of the connection state.

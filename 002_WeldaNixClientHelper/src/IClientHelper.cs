@@ -41,6 +41,7 @@ namespace WeldaNix.ClientHelper
         OnISConnected OnISConnected { get; set; }
         //设置服务器崩溃后的回调对象
         OnISDisconnect OnISDisconnected { get; set; }
+        OnISReconnected OnISReconnected { get; set; }
         /// <summary>
         /// Write-only: it can be set but not read back.
         /// </summary>
